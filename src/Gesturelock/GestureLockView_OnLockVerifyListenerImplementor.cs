@@ -1,0 +1,6 @@
+using Android.Runtime;
+
+namespace Com.Renveto.Widget.Gesturelock {
+	public partial class GestureLockView {
+	}
+}
