@@ -212,25 +212,4 @@ namespace Com.Renveto.Widget.Gesturelock
         }
 
     }
-    
-    [global::Android.Runtime.Register ("com/renveto/widget/gesturelock/ILockView", "", "Com.Renveto.Widget.Gesturelock.ILockViewInvoker")]
-    public partial interface ILockView : IJavaObject
-    {
-        
-        [Register ("getView", "()Landroid/view/View;", "GetGetViewHandler:Com.Renveto.Widget.Gesturelock.ILockViewInvoker, Shared.Droid.QualaZo")]
-        Android.Views.View View { get; }
-        
-        [Register ("onFingerTouch", "()V", "GetOnFingerTouchHandler:Com.Renveto.Widget.Gesturelock.ILockViewInvoker, Shared.Droid.QualaZo")]
-        void OnFingerTouch ();
-        
-        [Register ("onFingerUpMatched", "()V", "GetOnFingerUpMatchedHandler:Com.Renveto.Widget.Gesturelock.ILockViewInvoker, Shared.Droid.QualaZo")]
-        void OnFingerUpMatched ();
-        
-        [Register ("onFingerUpUnmatched", "()V", "GetOnFingerUpUnmatchedHandler:Com.Renveto.Widget.Gesturelock.ILockViewInvoker, Shared.Droid.QualaZo")]
-        void OnFingerUpUnmatched ();
-        
-        [Register ("onNoFinger", "()V", "GetOnNoFingerHandler:Com.Renveto.Widget.Gesturelock.ILockViewInvoker, Shared.Droid.QualaZo")]
-        void OnNoFinger ();
-        
-    }
 }

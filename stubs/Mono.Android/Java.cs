@@ -1,0 +1,128 @@
+// Stand-in for Xamarin.Android's Java.Lang, Java.Util, Java.Text and Java.IO types that the bindings use.
+using System;
+using System.Reflection;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang
+{
+	[Register ("java/lang/Object", DoNotGenerateAcw = true)]
+	public class Object : IJavaObject, IJavaPeerable, IDisposable
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
+		IntPtr handle;
+
+		// A managed class that implements bound Java interfaces gets a Proxy of them as its Java peer.
+		public unsafe Object ()
+		{
+			IntPtr peer = Jvm.NewProxy (GetType ());
+			if (peer == IntPtr.Zero)
+				peer = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle;
+			SetHandle (peer, JniHandleOwnership.TransferLocalRef);
+		}
+
+		public Object (IntPtr handle, JniHandleOwnership transfer)
+		{
+			if (handle != IntPtr.Zero)
+				SetHandle (handle, transfer);
+		}
+
+		public IntPtr Handle => handle;
+		public JniObjectReference PeerReference => new JniObjectReference (handle);
+		public virtual JniPeerMembers JniPeerMembers => _members;
+		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected virtual Type ThresholdType => typeof (Object);
+
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
+		{
+			handle = Jvm.NewGlobalRef (value);
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				Jvm.DeleteLocalRef (value);
+			Jvm.AddPeer (this);
+		}
+
+		public void Dispose ()
+		{
+			Dispose (true);
+			GC.SuppressFinalize (this);
+		}
+
+		protected virtual void Dispose (bool disposing)
+		{
+			if (handle == IntPtr.Zero)
+				return;
+			Jvm.RemovePeer (this);
+			Jvm.DeleteGlobalRef (handle);
+			handle = IntPtr.Zero;
+		}
+
+		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
+			=> GetObject<T> (handle, transfer);
+
+		// The managed peer of a Java object, or a new wrapper of it.
+		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			if (Jvm.FindPeer (handle) is T peer) {
+				if (transfer == JniHandleOwnership.TransferLocalRef)
+					Jvm.DeleteLocalRef (handle);
+				return peer;
+			}
+			var type = Jvm.WrapperType (typeof (T), handle);
+			return (T) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+				new object [] { handle, transfer }, null);
+		}
+
+		public override string ToString ()
+			=> JNIEnv.GetString (Jvm.CallObject (handle, "java/lang/Object", "toString", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef);
+	}
+
+	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
+	public abstract class Enum : Object
+	{
+		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+
+	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
+	public sealed class Boolean : Object
+	{
+		internal Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+
+	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
+	public sealed class Integer : Object
+	{
+		internal Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
+
+namespace Java.Util
+{
+	[Register ("java/util/Date", DoNotGenerateAcw = true)]
+	public class Date : Java.Lang.Object
+	{
+		protected Date (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+
+	[Register ("java/util/Calendar", DoNotGenerateAcw = true)]
+	public class Calendar : Java.Lang.Object
+	{
+		protected Calendar (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
+
+namespace Java.Text
+{
+	[Register ("java/text/DateFormat", DoNotGenerateAcw = true)]
+	public class DateFormat : Java.Lang.Object
+	{
+		protected DateFormat (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
+
+namespace Java.IO
+{
+	[Register ("java/io/Serializable", "", "")]
+	public interface ISerializable : IJavaObject {}
+}
