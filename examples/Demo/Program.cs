@@ -1,5 +1,10 @@
 // Does an app's part with the widgets and prints what comes back from the Java library.
 using System;
+using System.IO;
+using Android.Graphics;
+using Android.OS;
+using Android.Views;
+using Com.Renveto.Widget;
 using Com.Renveto.Widget.Cropimage;
 using Com.Renveto.Widget.Pickerview.Utils;
 
@@ -17,3 +22,39 @@ var solar = LunarCalendar.LunarToSolar (2020, 4, 1, true);
 Console.WriteLine ($"lunar 2020 leap month 4 day 1 is {solar [0]}-{solar [1]:00}-{solar [2]:00}; leap months 2023/2020/2025: {LunarCalendar.LeapMonth (2023)}/{LunarCalendar.LeapMonth (2020)}/{LunarCalendar.LeapMonth (2025)}");
 Console.WriteLine ($"months of lunar 2023: {string.Join (" ", ChinaDate.GetMonths (2023))}");
 Console.WriteLine ($"today, lunar: {ChinaDate.CurrentLunarDate}");
+
+// Lays a view out, drags a finger through the points, lets device time pass and writes the view as a PNG under out/.
+void Show (View view, string name, int width, int height, params (float x, float y) [] points)
+{
+	view.Measure (View.MeasureSpec.MakeMeasureSpec (width, MeasureSpecMode.Exactly), View.MeasureSpec.MakeMeasureSpec (height, MeasureSpecMode.Exactly));
+	view.Layout (0, 0, width, height);
+	for (int i = 0; i < points.Length; i++) {
+		var action = i == 0 ? MotionEventActions.Down : i == points.Length - 1 ? MotionEventActions.Up : MotionEventActions.Move;
+		view.DispatchTouchEvent (MotionEvent.Obtain (0, i * 16, action, points [i].x, points [i].y, MetaKeyStates.None));
+		SystemClock.Sleep (16);
+	}
+	var bitmap = Bitmap.CreateBitmap (width, height, Bitmap.Config.Argb8888);
+	view.Draw (new Canvas (bitmap));
+	Directory.CreateDirectory ("out");
+	using var file = File.Create (Path.Combine ("out", name + ".png"));
+	bitmap.Compress (Bitmap.CompressFormat.Png, 100, file);
+	Console.WriteLine ($"  drawn to {file.Name}");
+}
+
+var seekBar = new RENVETODiyImageSeekBar (context);
+seekBar.SetProgressTextShow (true);
+seekBar.SetProgressBarUnitSring ("%");
+seekBar.StartTrackingTouch += (s, e) => Console.WriteLine ("seek bar: start tracking");
+seekBar.ProgressChanged += (s, e) => Console.WriteLine ($"seek bar: progress {e.P1} (from user: {e.P2})");
+seekBar.StopTrackingTouch += (s, e) => Console.WriteLine ("seek bar: stop tracking");
+Show (seekBar, "seekbar", 400, 80, (110, 40), (200, 40), (254, 40));
+Console.WriteLine ($"seek bar value: {seekBar.Progress}");
+
+var verticalBar = new RENVETODiyImageVerticalSeekBar (context);
+verticalBar.SetProgressTextShow (true);
+verticalBar.SetProgressBarUnitSring ("°");
+verticalBar.SetProgressBarColor (unchecked ((int) 0xFF4CAF50));
+verticalBar.ProgressChanged += (s, e) => Console.WriteLine ($"vertical seek bar: progress {e.P1} (from user: {e.P2})");
+verticalBar.Progress = 20;
+Show (verticalBar, "vertical-seekbar", 80, 400, (40, 300), (40, 128));
+Console.WriteLine ($"vertical seek bar value: {verticalBar.Progress}");

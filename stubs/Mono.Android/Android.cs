@@ -1,6 +1,8 @@
 // Stand-in for Xamarin.Android's Android.* binding types (Mono.Android): the types that the bindings name, with the
 // few members an app calls, each a thin binding of the device stand-in's Java class.
 using System;
+using System.IO;
+using Android.Graphics;
 using Android.Runtime;
 using Java.Interop;
 
@@ -39,6 +41,20 @@ namespace Android.Util
 
 namespace Android.OS
 {
+	[Register ("android/os/SystemClock", DoNotGenerateAcw = true)]
+	public static unsafe class SystemClock
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/SystemClock", typeof (SystemClock));
+
+		// Lets device time pass: the messages that fall due run on this thread.
+		public static void Sleep (long ms)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (ms);
+			_members.StaticMethods.InvokeVoidMethod ("sleep.(J)V", __args);
+		}
+	}
+
 	[Register ("android/os/Parcelable", "", "")]
 	public interface IParcelable : IJavaObject {}
 
@@ -48,10 +64,68 @@ namespace Android.OS
 
 namespace Android.Views
 {
+	public enum MeasureSpecMode { Unspecified = 0, Exactly = 0x40000000, AtMost = unchecked ((int) 0x80000000) }
+
+	public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3 }
+
+	public enum MetaKeyStates { None = 0 }
+
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
-	public class View : Java.Lang.Object
+	public unsafe class View : Java.Lang.Object
 	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/View", typeof (View));
+
 		protected View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public int Width => _members.InstanceMethods.InvokeVirtualInt32Method ("getWidth.()I", this, null);
+		public int Height => _members.InstanceMethods.InvokeVirtualInt32Method ("getHeight.()I", this, null);
+
+		public void Measure (int widthMeasureSpec, int heightMeasureSpec)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (widthMeasureSpec);
+			__args [1] = new JniArgumentValue (heightMeasureSpec);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("measure.(II)V", this, __args);
+		}
+
+		public void Layout (int l, int t, int r, int b)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+			__args [0] = new JniArgumentValue (l);
+			__args [1] = new JniArgumentValue (t);
+			__args [2] = new JniArgumentValue (r);
+			__args [3] = new JniArgumentValue (b);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("layout.(IIII)V", this, __args);
+		}
+
+		public bool DispatchTouchEvent (MotionEvent e)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (e);
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("dispatchTouchEvent.(Landroid/view/MotionEvent;)Z", this, __args);
+		}
+
+		public void Draw (Canvas canvas)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (canvas);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("draw.(Landroid/graphics/Canvas;)V", this, __args);
+		}
+
+		public bool PerformClick () => _members.InstanceMethods.InvokeVirtualBooleanMethod ("performClick.()Z", this, null);
+
+		public static class MeasureSpec
+		{
+			static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/View$MeasureSpec", typeof (MeasureSpec));
+
+			public static int MakeMeasureSpec (int size, MeasureSpecMode mode)
+			{
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (size);
+				__args [1] = new JniArgumentValue ((int) mode);
+				return _members.StaticMethods.InvokeInt32Method ("makeMeasureSpec.(II)I", __args);
+			}
+		}
 
 		[Register ("android/view/View$OnClickListener", "", "")]
 		public interface IOnClickListener : IJavaObject
@@ -64,6 +138,27 @@ namespace Android.Views
 		public class BaseSavedState : Java.Lang.Object
 		{
 			protected BaseSavedState (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		}
+	}
+
+	[Register ("android/view/MotionEvent", DoNotGenerateAcw = true)]
+	public sealed unsafe class MotionEvent : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/MotionEvent", typeof (MotionEvent));
+
+		internal MotionEvent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public static MotionEvent Obtain (long downTime, long eventTime, MotionEventActions action, float x, float y, MetaKeyStates metaState)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [6];
+			__args [0] = new JniArgumentValue (downTime);
+			__args [1] = new JniArgumentValue (eventTime);
+			__args [2] = new JniArgumentValue ((int) action);
+			__args [3] = new JniArgumentValue (x);
+			__args [4] = new JniArgumentValue (y);
+			__args [5] = new JniArgumentValue ((int) metaState);
+			var __rm = _members.StaticMethods.InvokeObjectMethod ("obtain.(JJIFFI)Landroid/view/MotionEvent;", __args);
+			return GetObject<MotionEvent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -92,9 +187,84 @@ namespace Android.Widget
 namespace Android.Graphics
 {
 	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
-	public class Bitmap : Java.Lang.Object
+	public unsafe class Bitmap : Java.Lang.Object
 	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/Bitmap", typeof (Bitmap));
+
 		protected Bitmap (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public int Width => _members.InstanceMethods.InvokeVirtualInt32Method ("getWidth.()I", this, null);
+		public int Height => _members.InstanceMethods.InvokeVirtualInt32Method ("getHeight.()I", this, null);
+
+		public static Bitmap CreateBitmap (int width, int height, Config config)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+			__args [0] = new JniArgumentValue (width);
+			__args [1] = new JniArgumentValue (height);
+			__args [2] = new JniArgumentValue (config);
+			var __rm = _members.StaticMethods.InvokeObjectMethod ("createBitmap.(IILandroid/graphics/Bitmap$Config;)Landroid/graphics/Bitmap;", __args);
+			return GetObject<Bitmap> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		public int GetPixel (int x, int y)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (x);
+			__args [1] = new JniArgumentValue (y);
+			return _members.InstanceMethods.InvokeVirtualInt32Method ("getPixel.(II)I", this, __args);
+		}
+
+		// Compresses into a java.io.ByteArrayOutputStream and copies its bytes to the stream.
+		public bool Compress (CompressFormat format, int quality, Stream stream)
+		{
+			IntPtr cls = Jvm.FindClass ("java/io/ByteArrayOutputStream");
+			IntPtr output = Jvm.NewObject (cls, "()V");
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (format);
+				__args [1] = new JniArgumentValue (quality);
+				__args [2] = new JniArgumentValue (output);
+				bool done = _members.InstanceMethods.InvokeVirtualBooleanMethod ("compress.(Landroid/graphics/Bitmap$CompressFormat;ILjava/io/OutputStream;)Z", this, __args);
+				var bytes = (byte []) JNIEnv.GetArray (Jvm.CallObject (output, "java/io/ByteArrayOutputStream", "toByteArray", "()[B"), JniHandleOwnership.TransferLocalRef, typeof (byte));
+				stream.Write (bytes, 0, bytes.Length);
+				return done;
+			} finally {
+				JNIEnv.DeleteLocalRef (output);
+			}
+		}
+
+		[Register ("android/graphics/Bitmap$Config", DoNotGenerateAcw = true)]
+		public sealed class Config : Java.Lang.Enum
+		{
+			static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/Bitmap$Config", typeof (Config));
+
+			internal Config (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+			public static Config Argb8888 => GetObject<Config> (_members.StaticFields.GetObjectValue ("ARGB_8888.Landroid/graphics/Bitmap$Config;").Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		[Register ("android/graphics/Bitmap$CompressFormat", DoNotGenerateAcw = true)]
+		public sealed class CompressFormat : Java.Lang.Enum
+		{
+			static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/Bitmap$CompressFormat", typeof (CompressFormat));
+
+			internal CompressFormat (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+			public static CompressFormat Png => GetObject<CompressFormat> (_members.StaticFields.GetObjectValue ("PNG.Landroid/graphics/Bitmap$CompressFormat;").Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	[Register ("android/graphics/Canvas", DoNotGenerateAcw = true)]
+	public unsafe class Canvas : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/Canvas", typeof (Canvas));
+
+		public Canvas (Bitmap bitmap) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (bitmap);
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("(Landroid/graphics/Bitmap;)V", GetType (), __args).Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
 	[Register ("android/graphics/Typeface", DoNotGenerateAcw = true)]

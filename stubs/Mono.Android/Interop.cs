@@ -23,11 +23,13 @@ namespace Java.Interop
 	public struct JniArgumentValue
 	{
 		[FieldOffset (0)] IntPtr l;
+		[FieldOffset (0)] long j;
 		[FieldOffset (0)] int i;
 		[FieldOffset (0)] float f;
 		[FieldOffset (0)] byte z;
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
 		public JniArgumentValue (int value) : this () { i = value; }
+		public JniArgumentValue (long value) : this () { j = value; }
 		public JniArgumentValue (float value) : this () { f = value; }
 		public JniArgumentValue (bool value) : this () { z = (byte) (value ? 1 : 0); }
 		public JniArgumentValue (IJavaPeerable value) : this () { l = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
@@ -140,6 +142,12 @@ namespace Java.Interop
 			var r = (IntPtr) F->CallStaticObjectMethodA (E, P (m.Class), (_jmethodID*) m.Id (encodedMember, true, false), (jvalue*) parameters);
 			Check ();
 			return new JniObjectReference (r);
+		}
+
+		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters)
+		{
+			F->CallStaticVoidMethodA (E, P (m.Class), (_jmethodID*) m.Id (encodedMember, true, false), (jvalue*) parameters);
+			Check ();
 		}
 
 		public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters)

@@ -96,6 +96,13 @@ namespace Android.Runtime
 			}
 		}
 
+		internal static IntPtr NewObject (IntPtr cls, string sig)
+		{
+			var r = (IntPtr) F->NewObjectA (E, P (cls), (_jmethodID*) MethodId (cls, "<init>", sig, false), null);
+			Check ();
+			return r;
+		}
+
 		internal static int CallInt (IntPtr self, string cls, string name, string sig)
 		{
 			int r = F->CallIntMethodA (E, P (self), (_jmethodID*) MethodId (FindClass (cls), name, sig, false), null);

@@ -178,6 +178,12 @@ namespace Android.Runtime
 					CopyArray (handle, ints);
 					return ints;
 				}
+				if (elementType == typeof (byte)) {
+					var bytes = new byte [length];
+					fixed (byte* b = bytes)
+						F->GetByteArrayRegion (E, P (handle), 0, length, (sbyte*) b);
+					return bytes;
+				}
 				if (elementType == typeof (long)) {
 					var longs = new long [length];
 					fixed (long* l = longs)
