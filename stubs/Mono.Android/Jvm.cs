@@ -28,7 +28,7 @@ namespace Android.Runtime
 						if (vm == null)
 							Start ();
 					}
-					attachment = vm.AttachCurrentThread ();
+					attachment ??= vm.AttachCurrentThread ();
 				}
 				return attachment.Environment;
 			}
