@@ -77,9 +77,6 @@ namespace Android.Views
 
 		protected View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
-		public int Width => _members.InstanceMethods.InvokeVirtualInt32Method ("getWidth.()I", this, null);
-		public int Height => _members.InstanceMethods.InvokeVirtualInt32Method ("getHeight.()I", this, null);
-
 		public void Measure (int widthMeasureSpec, int heightMeasureSpec)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -111,8 +108,6 @@ namespace Android.Views
 			__args [0] = new JniArgumentValue (canvas);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("draw.(Landroid/graphics/Canvas;)V", this, __args);
 		}
-
-		public bool PerformClick () => _members.InstanceMethods.InvokeVirtualBooleanMethod ("performClick.()Z", this, null);
 
 		public static class MeasureSpec
 		{
@@ -193,9 +188,6 @@ namespace Android.Graphics
 
 		protected Bitmap (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
-		public int Width => _members.InstanceMethods.InvokeVirtualInt32Method ("getWidth.()I", this, null);
-		public int Height => _members.InstanceMethods.InvokeVirtualInt32Method ("getHeight.()I", this, null);
-
 		public static Bitmap CreateBitmap (int width, int height, Config config)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
@@ -204,14 +196,6 @@ namespace Android.Graphics
 			__args [2] = new JniArgumentValue (config);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("createBitmap.(IILandroid/graphics/Bitmap$Config;)Landroid/graphics/Bitmap;", __args);
 			return GetObject<Bitmap> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-		}
-
-		public int GetPixel (int x, int y)
-		{
-			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (x);
-			__args [1] = new JniArgumentValue (y);
-			return _members.InstanceMethods.InvokeVirtualInt32Method ("getPixel.(II)I", this, __args);
 		}
 
 		// Compresses into a java.io.ByteArrayOutputStream and copies its bytes to the stream.

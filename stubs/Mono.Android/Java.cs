@@ -73,9 +73,6 @@ namespace Java.Lang
 			return (T) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
 				new object [] { handle, transfer }, null);
 		}
-
-		public override string ToString ()
-			=> JNIEnv.GetString (Jvm.CallObject (handle, "java/lang/Object", "toString", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]

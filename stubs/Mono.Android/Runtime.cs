@@ -231,7 +231,6 @@ namespace Android.Runtime
 			case null: return IntPtr.Zero;
 			case string s: return JNIEnv.NewString (s);
 			case IJavaObject o: return NewLocalRef (o.Handle);
-			case int i: return CallStatic ("java/lang/Integer", "valueOf", "(I)Ljava/lang/Integer;", new jvalue { i = i });
 			case IEnumerable list: return JavaList.ToLocalJniHandle (list.Cast<object> ().ToList ());
 			default: throw new NotSupportedException (value.GetType ().FullName);
 			}

@@ -13,11 +13,6 @@ public class Application extends Context {
     }
 
     @Override
-    public Context getApplicationContext() {
-        return this;
-    }
-
-    @Override
     public String getPackageName() {
         return "com.renveto.widget";
     }

@@ -6,7 +6,5 @@ import android.content.res.Resources;
 public abstract class Context {
     public abstract Resources getResources();
 
-    public abstract Context getApplicationContext();
-
     public abstract String getPackageName();
 }

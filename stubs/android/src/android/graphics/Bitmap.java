@@ -37,10 +37,6 @@ public final class Bitmap {
         return image.getHeight();
     }
 
-    public int getPixel(int x, int y) {
-        return image.getRGB(x, y);
-    }
-
     public boolean compress(CompressFormat format, int quality, OutputStream stream) {
         try {
             return ImageIO.write(image, "png", stream);

@@ -42,9 +42,9 @@ public class Canvas {
 
     private void draw(Shape shape, Paint paint) {
         use(paint);
-        if (paint.style != Paint.Style.STROKE)
+        if (paint.style == Paint.Style.FILL)
             g.fill(shape);
-        if (paint.style != Paint.Style.FILL)
+        else
             g.draw(shape);
     }
 

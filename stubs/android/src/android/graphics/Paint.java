@@ -46,6 +46,6 @@ public class Paint {
     }
 
     public enum Style {
-        FILL, STROKE, FILL_AND_STROKE
+        FILL, STROKE
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Android framework's android.view.View: measure, layout, touch, click, draw and post on a plain
+// Stand-in for the Android framework's android.view.View: measure, layout, touch, draw and post on a plain
 // device with no window.
 package android.view;
 
@@ -14,7 +14,6 @@ public class View {
     private final Context context;
     private int left, top, right, bottom;
     private int measuredWidth, measuredHeight;
-    private OnClickListener onClickListener;
 
     public View(Context context) {
         this.context = context;
@@ -53,14 +52,6 @@ public class View {
         this.measuredHeight = measuredHeight;
     }
 
-    public final int getMeasuredWidth() {
-        return measuredWidth;
-    }
-
-    public final int getMeasuredHeight() {
-        return measuredHeight;
-    }
-
     public void layout(int l, int t, int r, int b) {
         int oldWidth = getWidth(), oldHeight = getHeight();
         boolean changed = l != left || t != top || r != right || b != bottom;
@@ -77,14 +68,6 @@ public class View {
     }
 
     protected void onLayout(boolean changed, int left, int top, int right, int bottom) {
-    }
-
-    public final int getLeft() {
-        return left;
-    }
-
-    public final int getTop() {
-        return top;
     }
 
     public final int getWidth() {
@@ -113,27 +96,12 @@ public class View {
         return false;
     }
 
-    public boolean performClick() {
-        if (onClickListener == null)
-            return false;
-        onClickListener.onClick(this);
-        return true;
-    }
-
-    public void setOnClickListener(OnClickListener l) {
-        onClickListener = l;
-    }
-
     public boolean post(Runnable action) {
         return handler.post(action);
     }
 
     public boolean postDelayed(Runnable action, long delayMillis) {
         return handler.postDelayed(action, delayMillis);
-    }
-
-    public interface OnClickListener {
-        void onClick(View v);
     }
 
     public static class MeasureSpec {
