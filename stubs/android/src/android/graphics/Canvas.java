@@ -7,17 +7,41 @@ import java.awt.Color;
 import java.awt.Graphics2D;
 import java.awt.RenderingHints;
 import java.awt.Shape;
+import java.util.ArrayDeque;
+import java.util.Deque;
 import java.awt.geom.Ellipse2D;
+import java.awt.geom.Rectangle2D;
 import java.awt.geom.RoundRectangle2D;
 
 public class Canvas {
-    private final Graphics2D g;
+    private final Deque<Graphics2D> saved = new ArrayDeque<>();
+    private Graphics2D g;
 
     public Canvas(Bitmap bitmap) {
         g = bitmap.image.createGraphics();
         g.setRenderingHint(RenderingHints.KEY_STROKE_CONTROL, RenderingHints.VALUE_STROKE_PURE);
         g.setRenderingHint(RenderingHints.KEY_FRACTIONALMETRICS, RenderingHints.VALUE_FRACTIONALMETRICS_ON);
         g.setRenderingHint(RenderingHints.KEY_INTERPOLATION, RenderingHints.VALUE_INTERPOLATION_BILINEAR);
+    }
+
+    public int save() {
+        saved.push(g);
+        g = (Graphics2D) g.create();
+        return saved.size();
+    }
+
+    public void restore() {
+        g.dispose();
+        g = saved.pop();
+    }
+
+    public void translate(float dx, float dy) {
+        g.translate(dx, dy);
+    }
+
+    public boolean clipRect(float left, float top, float right, float bottom) {
+        g.clip(new Rectangle2D.Float(left, top, right - left, bottom - top));
+        return true;
     }
 
     public void drawRoundRect(float left, float top, float right, float bottom, float rx, float ry, Paint paint) {

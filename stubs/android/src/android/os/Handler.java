@@ -16,4 +16,8 @@ public class Handler {
         looper.enqueue(r, SystemClock.uptimeMillis() + Math.max(0, delayMillis));
         return true;
     }
+
+    public final void removeCallbacks(Runnable r) {
+        looper.remove(r);
+    }
 }

@@ -22,6 +22,10 @@ public final class Looper {
         queue.add(new Task(when, seq++, r));
     }
 
+    void remove(Runnable r) {
+        queue.removeIf(task -> task.callback() == r);
+    }
+
     void loopUntil(long end) {
         while (!queue.isEmpty() && queue.peek().when() <= end) {
             Task m = queue.poll();

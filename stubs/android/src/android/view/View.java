@@ -11,9 +11,18 @@ import android.util.AttributeSet;
 
 public class View {
     private static final Handler handler = new Handler(Looper.getMainLooper());
+    public static final int VISIBLE = 0;
+    public static final int INVISIBLE = 4;
+    public static final int GONE = 8;
     private final Context context;
+    ViewGroup parent;
+    private ViewGroup.LayoutParams layoutParams;
     private int left, top, right, bottom;
     private int measuredWidth, measuredHeight;
+    private int widthMeasureSpec, heightMeasureSpec;
+    private boolean laidOut, inLayout;
+    private int visibility = VISIBLE;
+    private OnClickListener onClickListener;
 
     public View(Context context) {
         this.context = context;
@@ -35,8 +44,55 @@ public class View {
         return context.getResources();
     }
 
+    public ViewGroup getParent() {
+        return parent;
+    }
+
+    public ViewGroup.LayoutParams getLayoutParams() {
+        return layoutParams;
+    }
+
+    public void setLayoutParams(ViewGroup.LayoutParams params) {
+        layoutParams = params;
+    }
+
+    public int getVisibility() {
+        return visibility;
+    }
+
+    public void setVisibility(int visibility) {
+        this.visibility = visibility;
+    }
+
+    public void setOnClickListener(OnClickListener l) {
+        onClickListener = l;
+    }
+
+    public boolean isClickable() {
+        return onClickListener != null;
+    }
+
+    public boolean performClick() {
+        if (onClickListener == null)
+            return false;
+        onClickListener.onClick(this);
+        return true;
+    }
+
     public final void measure(int widthMeasureSpec, int heightMeasureSpec) {
+        this.widthMeasureSpec = widthMeasureSpec;
+        this.heightMeasureSpec = heightMeasureSpec;
         onMeasure(widthMeasureSpec, heightMeasureSpec);
+    }
+
+    // With no frames to wait for, the root that was laid out measures and lays out again at once.
+    public void requestLayout() {
+        if (parent != null)
+            parent.requestLayout();
+        else if (laidOut && !inLayout) {
+            measure(widthMeasureSpec, heightMeasureSpec);
+            layout(left, top, right, bottom);
+        }
     }
 
     protected void onMeasure(int widthMeasureSpec, int heightMeasureSpec) {
@@ -59,15 +115,45 @@ public class View {
         top = t;
         right = r;
         bottom = b;
-        if (getWidth() != oldWidth || getHeight() != oldHeight)
-            onSizeChanged(getWidth(), getHeight(), oldWidth, oldHeight);
-        onLayout(changed, l, t, r, b);
+        laidOut = true;
+        inLayout = true;
+        try {
+            if (getWidth() != oldWidth || getHeight() != oldHeight)
+                onSizeChanged(getWidth(), getHeight(), oldWidth, oldHeight);
+            onLayout(changed, l, t, r, b);
+        } finally {
+            inLayout = false;
+        }
     }
 
     protected void onSizeChanged(int w, int h, int oldw, int oldh) {
     }
 
     protected void onLayout(boolean changed, int left, int top, int right, int bottom) {
+    }
+
+    public final int getMeasuredWidth() {
+        return measuredWidth;
+    }
+
+    public final int getMeasuredHeight() {
+        return measuredHeight;
+    }
+
+    public final int getLeft() {
+        return left;
+    }
+
+    public final int getTop() {
+        return top;
+    }
+
+    public final int getRight() {
+        return right;
+    }
+
+    public final int getBottom() {
+        return bottom;
     }
 
     public final int getWidth() {
@@ -80,6 +166,10 @@ public class View {
 
     public void draw(Canvas canvas) {
         onDraw(canvas);
+        dispatchDraw(canvas);
+    }
+
+    protected void dispatchDraw(Canvas canvas) {
     }
 
     protected void onDraw(Canvas canvas) {
@@ -92,8 +182,11 @@ public class View {
         return onTouchEvent(event);
     }
 
+    // A clickable view takes the touch and clicks when the finger lifts.
     public boolean onTouchEvent(MotionEvent event) {
-        return false;
+        if (isClickable() && event.getAction() == MotionEvent.ACTION_UP)
+            performClick();
+        return isClickable();
     }
 
     public boolean post(Runnable action) {
@@ -102,6 +195,15 @@ public class View {
 
     public boolean postDelayed(Runnable action, long delayMillis) {
         return handler.postDelayed(action, delayMillis);
+    }
+
+    public boolean removeCallbacks(Runnable action) {
+        handler.removeCallbacks(action);
+        return true;
+    }
+
+    public interface OnClickListener {
+        void onClick(View v);
     }
 
     public static class MeasureSpec {

@@ -1,0 +1,179 @@
+// Stand-in for the Android framework's android.view.ViewGroup: children with layout params, measured and drawn in
+// order, touches routed to the child under the finger.
+package android.view;
+
+import android.content.Context;
+import android.graphics.Canvas;
+import android.util.AttributeSet;
+import java.util.ArrayList;
+import java.util.List;
+
+public abstract class ViewGroup extends View {
+    private final List<View> children = new ArrayList<>();
+    private View touchTarget;
+
+    public ViewGroup(Context context) {
+        super(context);
+    }
+
+    public ViewGroup(Context context, AttributeSet attrs) {
+        super(context, attrs);
+    }
+
+    public ViewGroup(Context context, AttributeSet attrs, int defStyleAttr) {
+        super(context, attrs, defStyleAttr);
+    }
+
+    public void addView(View child) {
+        addView(child, -1);
+    }
+
+    public void addView(View child, int index) {
+        addView(child, index, child.getLayoutParams() != null ? child.getLayoutParams() : generateDefaultLayoutParams());
+    }
+
+    public void addView(View child, LayoutParams params) {
+        addView(child, -1, params);
+    }
+
+    public void addView(View child, int index, LayoutParams params) {
+        if (child.parent != null)
+            throw new IllegalStateException("The specified child already has a parent.");
+        child.parent = this;
+        child.setLayoutParams(params);
+        children.add(index < 0 ? children.size() : index, child);
+        requestLayout();
+    }
+
+    public void removeView(View view) {
+        if (children.remove(view))
+            view.parent = null;
+        if (touchTarget == view)
+            touchTarget = null;
+        requestLayout();
+    }
+
+    public void removeAllViews() {
+        for (View child : new ArrayList<>(children))
+            removeView(child);
+    }
+
+    public int getChildCount() {
+        return children.size();
+    }
+
+    public View getChildAt(int index) {
+        return index < 0 || index >= children.size() ? null : children.get(index);
+    }
+
+    public int indexOfChild(View child) {
+        return children.indexOf(child);
+    }
+
+    protected LayoutParams generateDefaultLayoutParams() {
+        return new LayoutParams(LayoutParams.WRAP_CONTENT, LayoutParams.WRAP_CONTENT);
+    }
+
+    protected void measureChild(View child, int parentWidthMeasureSpec, int parentHeightMeasureSpec) {
+        LayoutParams lp = child.getLayoutParams();
+        child.measure(getChildMeasureSpec(parentWidthMeasureSpec, 0, lp.width),
+                getChildMeasureSpec(parentHeightMeasureSpec, 0, lp.height));
+    }
+
+    public static int getChildMeasureSpec(int spec, int padding, int childDimension) {
+        int size = Math.max(0, MeasureSpec.getSize(spec) - padding);
+        if (childDimension >= 0)
+            return MeasureSpec.makeMeasureSpec(childDimension, MeasureSpec.EXACTLY);
+        if (MeasureSpec.getMode(spec) == MeasureSpec.UNSPECIFIED)
+            return MeasureSpec.makeMeasureSpec(0, MeasureSpec.UNSPECIFIED);
+        if (childDimension == LayoutParams.MATCH_PARENT)
+            return MeasureSpec.makeMeasureSpec(size, MeasureSpec.getMode(spec));
+        return MeasureSpec.makeMeasureSpec(size, MeasureSpec.AT_MOST);
+    }
+
+    @Override
+    protected abstract void onLayout(boolean changed, int l, int t, int r, int b);
+
+    @Override
+    protected void dispatchDraw(Canvas canvas) {
+        for (View child : new ArrayList<>(children)) {
+            if (child.getVisibility() != VISIBLE)
+                continue;
+            canvas.save();
+            canvas.translate(child.getLeft(), child.getTop());
+            canvas.clipRect(0, 0, child.getWidth(), child.getHeight());
+            child.draw(canvas);
+            canvas.restore();
+        }
+    }
+
+    public boolean onInterceptTouchEvent(MotionEvent ev) {
+        return false;
+    }
+
+    // A down goes to the topmost visible child under it that takes it; the rest of that gesture follows it, until this
+    // group intercepts (the child then gets a cancel) or the finger lifts.
+    @Override
+    public boolean dispatchTouchEvent(MotionEvent ev) {
+        int action = ev.getAction();
+        if (action == MotionEvent.ACTION_DOWN) {
+            touchTarget = null;
+            if (!onInterceptTouchEvent(ev))
+                for (int i = children.size() - 1; i >= 0; i--) {
+                    View child = children.get(i);
+                    if (child.getVisibility() == VISIBLE && ev.getX() >= child.getLeft() && ev.getX() < child.getRight()
+                            && ev.getY() >= child.getTop() && ev.getY() < child.getBottom() && dispatchTo(child, ev)) {
+                        touchTarget = child;
+                        return true;
+                    }
+                }
+            return onTouchEvent(ev);
+        }
+        View target = touchTarget;
+        if (target == null)
+            return onTouchEvent(ev);
+        if (action == MotionEvent.ACTION_UP || action == MotionEvent.ACTION_CANCEL)
+            touchTarget = null;
+        if (onInterceptTouchEvent(ev)) {
+            touchTarget = null;
+            MotionEvent cancel = MotionEvent.obtain(ev);
+            cancel.setAction(MotionEvent.ACTION_CANCEL);
+            dispatchTo(target, cancel);
+            return true;
+        }
+        return dispatchTo(target, ev);
+    }
+
+    private static boolean dispatchTo(View child, MotionEvent ev) {
+        MotionEvent local = MotionEvent.obtain(ev);
+        local.offsetLocation(-child.getLeft(), -child.getTop());
+        return child.dispatchTouchEvent(local);
+    }
+
+    public static class LayoutParams {
+        public static final int MATCH_PARENT = -1;
+        public static final int WRAP_CONTENT = -2;
+        public int width;
+        public int height;
+
+        public LayoutParams(int width, int height) {
+            this.width = width;
+            this.height = height;
+        }
+    }
+
+    public static class MarginLayoutParams extends LayoutParams {
+        public int leftMargin, topMargin, rightMargin, bottomMargin;
+
+        public MarginLayoutParams(int width, int height) {
+            super(width, height);
+        }
+
+        public void setMargins(int left, int top, int right, int bottom) {
+            leftMargin = left;
+            topMargin = top;
+            rightMargin = right;
+            bottomMargin = bottom;
+        }
+    }
+}
