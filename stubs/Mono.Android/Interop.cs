@@ -167,6 +167,10 @@ namespace Java.Interop
 
 		public int GetInt32Value (string encodedMember, IJavaPeerable self) => Env.GetIntField (self.PeerReference.Handle, Id (encodedMember), false);
 		public void SetValue (string encodedMember, IJavaPeerable self, int value) => Env.SetIntField (self.PeerReference.Handle, Id (encodedMember), value, false);
+		public bool GetBooleanValue (string encodedMember, IJavaPeerable self)
+			=> F->GetBooleanField (E, P (self.PeerReference.Handle), (_jfieldID*) Id (encodedMember)) != 0;
+		public void SetValue (string encodedMember, IJavaPeerable self, bool value)
+			=> F->SetBooleanField (E, P (self.PeerReference.Handle), (_jfieldID*) Id (encodedMember), (byte) (value ? 1 : 0));
 		public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self)
 			=> new JniObjectReference ((IntPtr) F->GetObjectField (E, P (self.PeerReference.Handle), (_jfieldID*) Id (encodedMember)));
 		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value)

@@ -1,5 +1,8 @@
-// Stand-in for the Android framework's android.util.AttributeSet: no layout XML is inflated here, so it has no members.
+// Stand-in for the Android framework's android.util.AttributeSet: the attributes of one tag of an inflated layout.
 package android.util;
 
 public interface AttributeSet {
+    String getAttributeValue(String namespace, String name);
+
+    int getAttributeResourceValue(String namespace, String attribute, int defaultValue);
 }

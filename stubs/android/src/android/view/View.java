@@ -5,15 +5,21 @@ package android.view;
 import android.content.Context;
 import android.content.res.Resources;
 import android.graphics.Canvas;
+import android.graphics.Color;
+import android.graphics.drawable.ColorDrawable;
+import android.graphics.drawable.Drawable;
 import android.os.Handler;
 import android.os.Looper;
 import android.util.AttributeSet;
+import android.view.animation.Animation;
 
 public class View {
     private static final Handler handler = new Handler(Looper.getMainLooper());
     public static final int VISIBLE = 0;
     public static final int INVISIBLE = 4;
     public static final int GONE = 8;
+    public static final int NO_ID = -1;
+    static final String ANDROID = "http://schemas.android.com/apk/res/android";
     private final Context context;
     ViewGroup parent;
     private ViewGroup.LayoutParams layoutParams;
@@ -23,17 +29,28 @@ public class View {
     private boolean laidOut, inLayout;
     private int visibility = VISIBLE;
     private OnClickListener onClickListener;
+    private OnTouchListener onTouchListener;
+    private OnKeyListener onKeyListener;
+    private int id = NO_ID;
+    private Drawable background;
 
     public View(Context context) {
         this.context = context;
     }
 
+    // An inflated view takes its id and background colour from its attributes.
     public View(Context context, AttributeSet attrs) {
         this(context);
+        if (attrs != null) {
+            id = attrs.getAttributeResourceValue(ANDROID, "id", NO_ID);
+            String background = attrs.getAttributeValue(ANDROID, "background");
+            if (background != null)
+                setBackgroundColor(Color.parseColor(background));
+        }
     }
 
     public View(Context context, AttributeSet attrs, int defStyleAttr) {
-        this(context);
+        this(context, attrs);
     }
 
     public final Context getContext() {
@@ -42,6 +59,42 @@ public class View {
 
     public Resources getResources() {
         return context.getResources();
+    }
+
+    public int getId() {
+        return id;
+    }
+
+    public void setId(int id) {
+        this.id = id;
+    }
+
+    public final View findViewById(int id) {
+        return id == NO_ID ? null : findViewTraversal(id);
+    }
+
+    View findViewTraversal(int id) {
+        return id == this.id ? this : null;
+    }
+
+    public void setBackgroundColor(int color) {
+        setBackground(new ColorDrawable(color));
+    }
+
+    public void setBackground(Drawable background) {
+        this.background = background;
+    }
+
+    public void setOnTouchListener(OnTouchListener l) {
+        onTouchListener = l;
+    }
+
+    public void setOnKeyListener(OnKeyListener l) {
+        onKeyListener = l;
+    }
+
+    public void startAnimation(Animation animation) {
+        animation.start(this);
     }
 
     public ViewGroup getParent() {
@@ -165,6 +218,10 @@ public class View {
     }
 
     public void draw(Canvas canvas) {
+        if (background != null) {
+            background.setBounds(0, 0, getWidth(), getHeight());
+            background.draw(canvas);
+        }
         onDraw(canvas);
         dispatchDraw(canvas);
     }
@@ -179,7 +236,13 @@ public class View {
     }
 
     public boolean dispatchTouchEvent(MotionEvent event) {
+        if (onTouchListener != null && onTouchListener.onTouch(this, event))
+            return true;
         return onTouchEvent(event);
+    }
+
+    public boolean dispatchKeyEvent(KeyEvent event) {
+        return onKeyListener != null && onKeyListener.onKey(this, event.getKeyCode(), event);
     }
 
     // A clickable view takes the touch and clicks when the finger lifts.
@@ -204,6 +267,14 @@ public class View {
 
     public interface OnClickListener {
         void onClick(View v);
+    }
+
+    public interface OnTouchListener {
+        boolean onTouch(View v, MotionEvent event);
+    }
+
+    public interface OnKeyListener {
+        boolean onKey(View v, int keyCode, KeyEvent event);
     }
 
     public static class MeasureSpec {

@@ -70,6 +70,31 @@ public abstract class ViewGroup extends View {
         return children.indexOf(child);
     }
 
+    @Override
+    View findViewTraversal(int id) {
+        if (id == getId())
+            return this;
+        for (View child : children) {
+            View found = child.findViewTraversal(id);
+            if (found != null)
+                return found;
+        }
+        return null;
+    }
+
+    // A key goes to the topmost child that takes it, else to this group.
+    @Override
+    public boolean dispatchKeyEvent(KeyEvent event) {
+        for (int i = children.size() - 1; i >= 0; i--)
+            if (children.get(i).dispatchKeyEvent(event))
+                return true;
+        return super.dispatchKeyEvent(event);
+    }
+
+    public LayoutParams generateLayoutParams(AttributeSet attrs) {
+        return new LayoutParams(getContext(), attrs);
+    }
+
     protected LayoutParams generateDefaultLayoutParams() {
         return new LayoutParams(LayoutParams.WRAP_CONTENT, LayoutParams.WRAP_CONTENT);
     }
@@ -127,11 +152,11 @@ public abstract class ViewGroup extends View {
                         return true;
                     }
                 }
-            return onTouchEvent(ev);
+            return super.dispatchTouchEvent(ev);
         }
         View target = touchTarget;
         if (target == null)
-            return onTouchEvent(ev);
+            return super.dispatchTouchEvent(ev);
         if (action == MotionEvent.ACTION_UP || action == MotionEvent.ACTION_CANCEL)
             touchTarget = null;
         if (onInterceptTouchEvent(ev)) {
@@ -160,6 +185,19 @@ public abstract class ViewGroup extends View {
             this.width = width;
             this.height = height;
         }
+
+        public LayoutParams(Context c, AttributeSet attrs) {
+            this(size(attrs.getAttributeValue(ANDROID, "layout_width")), size(attrs.getAttributeValue(ANDROID, "layout_height")));
+        }
+
+        // match_parent, wrap_content or a dimension such as 44dp (density 1: dp, sp and px alike).
+        private static int size(String value) {
+            if (value == null || value.equals("wrap_content"))
+                return WRAP_CONTENT;
+            if (value.equals("match_parent") || value.equals("fill_parent"))
+                return MATCH_PARENT;
+            return Math.round(Float.parseFloat(value.replaceAll("[a-z]+$", "")));
+        }
     }
 
     public static class MarginLayoutParams extends LayoutParams {
@@ -167,6 +205,10 @@ public abstract class ViewGroup extends View {
 
         public MarginLayoutParams(int width, int height) {
             super(width, height);
+        }
+
+        public MarginLayoutParams(Context c, AttributeSet attrs) {
+            super(c, attrs);
         }
 
         public void setMargins(int left, int top, int right, int bottom) {

@@ -1,21 +1,59 @@
-// Stand-in for the Android framework's android.content.res.Resources: drawable ids named through the application's
-// generated R$drawable class.
+// Stand-in for the Android framework's android.content.res.Resources: resource ids named through the application's
+// generated R class, strings read from res/values/strings.xml on the class path.
 package android.content.res;
 
 import android.app.ActivityThread;
+import java.io.InputStream;
 import java.lang.reflect.Field;
+import javax.xml.parsers.DocumentBuilderFactory;
+import org.w3c.dom.Element;
+import org.w3c.dom.NodeList;
 
 public class Resources {
     public String getResourceEntryName(int resid) {
+        return find(resid)[1];
+    }
+
+    public String getResourceTypeName(int resid) {
+        return find(resid)[0];
+    }
+
+    // The type and name of the R field holding this id.
+    private static String[] find(int resid) {
         try {
-            String r = ActivityThread.currentApplication().getPackageName() + ".R$drawable";
-            for (Field f : Class.forName(r, true, Resources.class.getClassLoader()).getFields())
-                if (f.getType() == int.class && f.getInt(null) == resid)
-                    return f.getName();
+            for (Class<?> type : rClass().getClasses())
+                for (Field f : type.getFields())
+                    if (f.getType() == int.class && f.getInt(null) == resid)
+                        return new String[]{type.getSimpleName(), f.getName()};
         } catch (ReflectiveOperationException e) {
             // no R class: no resource
         }
         throw new NotFoundException("Unable to find resource ID #0x" + Integer.toHexString(resid));
+    }
+
+    private static Class<?> rClass() throws ClassNotFoundException {
+        return Class.forName(ActivityThread.currentApplication().getPackageName() + ".R", true, Resources.class.getClassLoader());
+    }
+
+    public int getIdentifier(String name, String defType, String defPackage) {
+        try {
+            return Class.forName(defPackage + ".R$" + defType, true, Resources.class.getClassLoader()).getField(name).getInt(null);
+        } catch (ReflectiveOperationException e) {
+            return 0;
+        }
+    }
+
+    public String getString(int id) {
+        String name = getResourceEntryName(id);
+        try (InputStream in = Resources.class.getClassLoader().getResourceAsStream("res/values/strings.xml")) {
+            NodeList strings = DocumentBuilderFactory.newInstance().newDocumentBuilder().parse(in).getElementsByTagName("string");
+            for (int i = 0; i < strings.getLength(); i++)
+                if (((Element) strings.item(i)).getAttribute("name").equals(name))
+                    return strings.item(i).getTextContent();
+        } catch (Exception e) {
+            // no strings: not found
+        }
+        throw new NotFoundException("String resource ID #0x" + Integer.toHexString(id));
     }
 
     public static class NotFoundException extends RuntimeException {

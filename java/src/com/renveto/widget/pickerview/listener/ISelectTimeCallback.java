@@ -1,0 +1,5 @@
+package com.renveto.widget.pickerview.listener;
+
+public interface ISelectTimeCallback {
+    void onTimeSelectChanged();
+}

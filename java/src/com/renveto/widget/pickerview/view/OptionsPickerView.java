@@ -1,0 +1,110 @@
+package com.renveto.widget.pickerview.view;
+
+import android.content.Context;
+import android.graphics.drawable.GradientDrawable;
+import android.view.LayoutInflater;
+import android.view.View;
+import android.widget.TextView;
+import com.renveto.widget.R;
+import com.renveto.widget.pickerview.configure.PickerOptions;
+import java.util.List;
+
+// A picker of one to three option columns, linked or independent, with a title, a cancel and a confirm button.
+public class OptionsPickerView<T> extends BasePickerView implements View.OnClickListener {
+    private static final int BACKGROUND = 0xFFFFFFFF;
+    private static final float DIALOG_CORNER_RADIUS = 12;
+    private WheelOptions<T> wheelOptions;
+    private TextView tvTitle;
+    private int option1, option2, option3;
+
+    public OptionsPickerView(PickerOptions pickerOptions) {
+        super(pickerOptions.context);
+        mPickerOptions = pickerOptions;
+        initView(pickerOptions.context);
+    }
+
+    private void initView(Context context) {
+        initViews();
+        initAnim();
+        initEvents();
+        View layout = LayoutInflater.from(context).inflate(
+                mPickerOptions.layoutRes == 0 ? R.layout.pickerview_options : mPickerOptions.layoutRes, contentContainer);
+        if (mPickerOptions.customListener != null)
+            mPickerOptions.customListener.customLayout(layout);
+        if (mPickerOptions.layoutRes == 0) {
+            tvTitle = (TextView) findViewById(R.id.tvTitle);
+            findViewById(R.id.btnSubmit).setOnClickListener(this);
+            findViewById(R.id.btnCancel).setOnClickListener(this);
+        }
+        float radius = isDialog() ? DIALOG_CORNER_RADIUS : 0;
+        contentContainer.setBackground(createRectangleDrawable(BACKGROUND, new float[]{radius, radius, radius, radius,
+                radius, radius, radius, radius}));
+        wheelOptions = new WheelOptions<>(findViewById(R.id.optionspicker), false);
+    }
+
+    public static GradientDrawable createRectangleDrawable(int color, float[] radius) {
+        GradientDrawable drawable = new GradientDrawable();
+        drawable.setCornerRadii(radius);
+        drawable.setColor(color);
+        return drawable;
+    }
+
+    public void setTitleText(String text) {
+        if (tvTitle != null)
+            tvTitle.setText(text);
+    }
+
+    public void setSelectOptions(int option1) {
+        setSelectOptions(option1, 0, 0);
+    }
+
+    public void setSelectOptions(int option1, int option2) {
+        setSelectOptions(option1, option2, 0);
+    }
+
+    public void setSelectOptions(int option1, int option2, int option3) {
+        this.option1 = option1;
+        this.option2 = option2;
+        this.option3 = option3;
+        wheelOptions.setCurrentItems(option1, option2, option3);
+    }
+
+    public void setPicker(List<T> optionsItems) {
+        setPicker(optionsItems, null, null);
+    }
+
+    public void setPicker(List<T> options1Items, List<List<T>> options2Items) {
+        setPicker(options1Items, options2Items, null);
+    }
+
+    public void setPicker(List<T> options1Items, List<List<T>> options2Items, List<List<List<T>>> options3Items) {
+        wheelOptions.setPicker(options1Items, options2Items, options3Items);
+        wheelOptions.setCurrentItems(option1, option2, option3);
+    }
+
+    public void setNPicker(List<T> options1Items, List<T> options2Items, List<T> options3Items) {
+        wheelOptions.setLinkage(false);
+        wheelOptions.setNPicker(options1Items, options2Items, options3Items);
+        wheelOptions.setCurrentItems(option1, option2, option3);
+    }
+
+    public void setPickerString(List<T> options1Items, List<T> options2Items) {
+        setNPicker(options1Items, options2Items, null);
+    }
+
+    // Confirm hands the chosen indexes on, then the picker goes; cancel only dismisses.
+    @Override
+    public void onClick(View v) {
+        if (v.getId() == R.id.btnSubmit)
+            returnData();
+        dismiss();
+    }
+
+    public void returnData() {
+        if (mPickerOptions.optionsSelectListener != null) {
+            int[] optionsCurrentItems = wheelOptions.getCurrentItems();
+            mPickerOptions.optionsSelectListener.onOptionsSelect(optionsCurrentItems[0], optionsCurrentItems[1],
+                    optionsCurrentItems[2], clickView);
+        }
+    }
+}
