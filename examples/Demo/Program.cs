@@ -58,3 +58,35 @@ verticalBar.ProgressChanged += (s, e) => Console.WriteLine ($"vertical seek bar:
 verticalBar.Progress = 20;
 Show (verticalBar, "vertical-seekbar", 80, 400, (40, 300), (40, 128));
 Console.WriteLine ($"vertical seek bar value: {verticalBar.Progress}");
+
+var waveBar = new RENVETOWaveSeekBar (context);
+waveBar.SetProgressTextShow (true);
+waveBar.SetProgressBarUnitSring ("%");
+waveBar.SetProgressTextSize (20);
+waveBar.SetProgressBarColors (new [] { unchecked ((int) 0xFF3F51B5), unchecked ((int) 0xFF00BCD4) });
+waveBar.StartTrackingTouch += (s, e) => Console.WriteLine ("wave seek bar: start tracking");
+waveBar.ProgressChanged += (s, e) => Console.WriteLine ($"wave seek bar: progress {e.P1} (from user: {e.P2}), level at y={waveBar.ProgressY:0.#}");
+waveBar.StopTrackingTouch += (s, e) => Console.WriteLine ("wave seek bar: stop tracking");
+Show (waveBar, "wave-seekbar", 120, 300, (60, 250), (60, 160), (60, 118));
+Console.WriteLine ($"wave seek bar value: {waveBar.Progress}");
+
+var arcBar = new RENVETOArcScaleSeekBar (context);
+arcBar.SetProgressTextShow (true);
+arcBar.SetProgressBarUnitSring ("°C");
+arcBar.SetProgressTextSize (28);
+arcBar.SetMinValue (16);
+arcBar.SetMaxValue (30);
+arcBar.SetScaleLineHeight (16);
+arcBar.SetInitConfig ();
+arcBar.ProgressChanged += (s, e) => Console.WriteLine ($"arc scale seek bar: progress {e.P1} (from user: {e.P2})");
+Show (arcBar, "arc-scale-seekbar", 240, 240, (30, 120), (120, 30), (200, 80));
+Console.WriteLine ($"arc scale seek bar value: {arcBar.Progress}");
+
+var curtainBar = new HDLOACCurtainSeekBar (context);
+curtainBar.SetProgressTextShow (true);
+curtainBar.SetProgressBarUnitSring ("%");
+curtainBar.SetProgressTextSize (20);
+curtainBar.SetCurtainPaddingTop (20);
+curtainBar.ProgressChanged += (s, e) => Console.WriteLine ($"curtain seek bar: progress {e.P1} (from user: {e.P2}), edge at x={curtainBar.ProgressX:0.#}");
+Show (curtainBar, "curtain-seekbar", 400, 160, (60, 80), (250, 80));
+Console.WriteLine ($"curtain seek bar value: {curtainBar.Progress}");

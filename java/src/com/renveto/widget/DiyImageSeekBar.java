@@ -7,26 +7,14 @@ import android.graphics.Canvas;
 import android.graphics.Paint;
 import android.util.AttributeSet;
 import android.view.MotionEvent;
-import android.view.View;
 
 /**
  * What the image seek bars share: a rounded track between the paddings filled with the progress colour from the minimum
  * end up to the value, and a thumb drawn from a bitmap (or a plain circle) that the user drags.
  */
-abstract class DiyImageSeekBar extends View {
-    private static final int OFFLINE_COLOR = 0xFFB0B0B0;
-    private final Paint paint = new Paint(Paint.ANTI_ALIAS_FLAG);
-    private int minValue = 0;
-    private int maxValue = 100;
-    private int progress;
+abstract class DiyImageSeekBar extends BaseSeekBar {
     private int barBackgroundColor = 0xFFE0E0E0;
     private int progressBarColor = 0xFF2196F3;
-    private int textPaintColor = 0xFF333333;
-    private int textSize = 14;
-    private String progressBarUnitSring = "";
-    private boolean progressTextShow;
-    private boolean isClickable = true;
-    private boolean offline;
     private int mmPadding = 20;
     private int diySeekBarViewHeight = 8;
     private int bitmapButtonHeight = 40;
@@ -39,26 +27,6 @@ abstract class DiyImageSeekBar extends View {
         this.vertical = vertical;
     }
 
-    public int getProgress() {
-        return progress;
-    }
-
-    public void setProgress(int progress) {
-        setValue(progress, false);
-    }
-
-    public void setMinValue(int min) {
-        minValue = min;
-        setValue(progress, false);
-        invalidate();
-    }
-
-    public void setMaxValue(int max) {
-        maxValue = max;
-        setValue(progress, false);
-        invalidate();
-    }
-
     public void setBarBackgroundColor(int backgroundColor) {
         barBackgroundColor = backgroundColor;
         invalidate();
@@ -66,26 +34,6 @@ abstract class DiyImageSeekBar extends View {
 
     public void setProgressBarColor(int progressBarColor) {
         this.progressBarColor = progressBarColor;
-        invalidate();
-    }
-
-    public void setProgressTextColor(int textPaintColor) {
-        this.textPaintColor = textPaintColor;
-        invalidate();
-    }
-
-    public void setProgressTextSize(int textSize) {
-        this.textSize = textSize;
-        invalidate();
-    }
-
-    public void setProgressTextShow(boolean progressTextShow) {
-        this.progressTextShow = progressTextShow;
-        invalidate();
-    }
-
-    public void setProgressBarUnitSring(String progressBarUnitSring) {
-        this.progressBarUnitSring = progressBarUnitSring;
         invalidate();
     }
 
@@ -109,10 +57,6 @@ abstract class DiyImageSeekBar extends View {
         scaleBitmapButton();
     }
 
-    public void setIsClickable(boolean isClickable) {
-        this.isClickable = isClickable;
-    }
-
     public void setOffline(boolean offline) {
         this.offline = offline;
         invalidate();
@@ -132,51 +76,16 @@ abstract class DiyImageSeekBar extends View {
         invalidate();
     }
 
-    private void setValue(int value, boolean fromUser) {
-        value = Math.max(minValue, Math.min(maxValue, value));
-        if (value == progress)
-            return;
-        progress = value;
-        onProgressChanged(value, fromUser);
-        invalidate();
-    }
-
-    abstract void onProgressChanged(int value, boolean fromUser);
-
-    abstract void onTrackingTouch(boolean start);
-
     /** The value under a touch: the minimum at the left (the bottom when vertical), the maximum at the other end. */
-    private int valueAt(MotionEvent event) {
-        float fraction = vertical ? (getHeight() - mmPadding - event.getY()) / (getHeight() - 2 * mmPadding)
-                : (event.getX() - mmPadding) / (getWidth() - 2 * mmPadding);
-        return minValue + Math.round(fraction * (maxValue - minValue));
-    }
-
     @Override
-    public boolean onTouchEvent(MotionEvent event) {
-        if (!isClickable || offline)
-            return false;
-        switch (event.getAction()) {
-            case MotionEvent.ACTION_DOWN:
-                onTrackingTouch(true);
-                setValue(valueAt(event), true);
-                break;
-            case MotionEvent.ACTION_MOVE:
-                setValue(valueAt(event), true);
-                break;
-            case MotionEvent.ACTION_UP:
-                setValue(valueAt(event), true);
-                // fall through
-            case MotionEvent.ACTION_CANCEL:
-                onTrackingTouch(false);
-                break;
-        }
-        return true;
+    int valueAt(MotionEvent event) {
+        return valueAt(vertical ? (getHeight() - mmPadding - event.getY()) / (getHeight() - 2 * mmPadding)
+                : (event.getX() - mmPadding) / (getWidth() - 2 * mmPadding));
     }
 
     @Override
     protected void onDraw(Canvas canvas) {
-        float r = diySeekBarViewHeight / 2f, fraction = (float) (progress - minValue) / (maxValue - minValue);
+        float r = diySeekBarViewHeight / 2f, fraction = fraction();
         float x, cy;
         int color = offline ? OFFLINE_COLOR : progressBarColor;
         paint.setStyle(Paint.Style.FILL);
@@ -208,13 +117,7 @@ abstract class DiyImageSeekBar extends View {
             paint.setStrokeWidth(2);
             paint.setColor(color);
             canvas.drawCircle(x, cy, radius, paint);
-            paint.setStyle(Paint.Style.FILL);
         }
-        if (progressTextShow) {
-            String text = progress + progressBarUnitSring;
-            paint.setColor(textPaintColor);
-            paint.setTextSize(textSize);
-            canvas.drawText(text, x - paint.measureText(text) / 2, cy + textSize / 3f, paint);
-        }
+        drawProgressText(canvas, x, cy);
     }
 }

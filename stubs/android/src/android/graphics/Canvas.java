@@ -9,7 +9,9 @@ import java.awt.RenderingHints;
 import java.awt.Shape;
 import java.util.ArrayDeque;
 import java.util.Deque;
+import java.awt.geom.Arc2D;
 import java.awt.geom.Ellipse2D;
+import java.awt.geom.Line2D;
 import java.awt.geom.Rectangle2D;
 import java.awt.geom.RoundRectangle2D;
 
@@ -44,12 +46,36 @@ public class Canvas {
         return true;
     }
 
+    public boolean clipPath(Path path) {
+        g.clip(path.path);
+        return true;
+    }
+
+    public void drawRect(float left, float top, float right, float bottom, Paint paint) {
+        draw(new Rectangle2D.Float(left, top, right - left, bottom - top), paint);
+    }
+
     public void drawRoundRect(float left, float top, float right, float bottom, float rx, float ry, Paint paint) {
         draw(new RoundRectangle2D.Float(left, top, right - left, bottom - top, 2 * rx, 2 * ry), paint);
     }
 
     public void drawCircle(float cx, float cy, float radius, Paint paint) {
         draw(new Ellipse2D.Float(cx - radius, cy - radius, 2 * radius, 2 * radius), paint);
+    }
+
+    // Android's angles run clockwise on the screen, Java2D's counter-clockwise.
+    public void drawArc(RectF oval, float startAngle, float sweepAngle, boolean useCenter, Paint paint) {
+        draw(new Arc2D.Float(oval.left, oval.top, oval.width(), oval.height(), -startAngle, -sweepAngle,
+                useCenter ? Arc2D.PIE : Arc2D.OPEN), paint);
+    }
+
+    public void drawLine(float startX, float startY, float stopX, float stopY, Paint paint) {
+        use(paint);
+        g.draw(new Line2D.Float(startX, startY, stopX, stopY));
+    }
+
+    public void drawPath(Path path, Paint paint) {
+        draw(path.path, paint);
     }
 
     public void drawBitmap(Bitmap bitmap, float left, float top, Paint paint) {
@@ -73,8 +99,8 @@ public class Canvas {
     }
 
     private void use(Paint paint) {
-        g.setColor(new Color(paint.color, true));
-        g.setStroke(new BasicStroke(paint.strokeWidth));
+        g.setPaint(paint.shader != null ? paint.shader.paint : new Color(paint.color, true));
+        g.setStroke(new BasicStroke(paint.strokeWidth, paint.cap.ordinal(), BasicStroke.JOIN_MITER));
         g.setRenderingHint(RenderingHints.KEY_ANTIALIASING, paint.antiAlias
                 ? RenderingHints.VALUE_ANTIALIAS_ON : RenderingHints.VALUE_ANTIALIAS_OFF);
         g.setRenderingHint(RenderingHints.KEY_TEXT_ANTIALIASING, paint.antiAlias

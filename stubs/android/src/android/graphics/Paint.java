@@ -1,4 +1,5 @@
-// Stand-in for the Android framework's android.graphics.Paint: colour, style, stroke and text size for the Java2D canvas.
+// Stand-in for the Android framework's android.graphics.Paint: colour or shader, style, stroke and text size for the
+// Java2D canvas.
 package android.graphics;
 
 import java.awt.Font;
@@ -11,6 +12,8 @@ public class Paint {
     int color = 0xFF000000;
     Style style = Style.FILL;
     float strokeWidth;
+    Cap cap = Cap.BUTT;
+    Shader shader;
     private float textSize = 12;
 
     public Paint(int flags) {
@@ -33,6 +36,15 @@ public class Paint {
         strokeWidth = width;
     }
 
+    public void setStrokeCap(Cap cap) {
+        this.cap = cap;
+    }
+
+    public Shader setShader(Shader shader) {
+        this.shader = shader;
+        return shader;
+    }
+
     public void setTextSize(float textSize) {
         this.textSize = textSize;
     }
@@ -47,5 +59,10 @@ public class Paint {
 
     public enum Style {
         FILL, STROKE
+    }
+
+    /** In the order of Java2D's BasicStroke caps. */
+    public enum Cap {
+        BUTT, ROUND, SQUARE
     }
 }
