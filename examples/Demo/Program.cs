@@ -58,3 +58,18 @@ verticalBar.ProgressChanged += (s, e) => Console.WriteLine ($"vertical seek bar:
 verticalBar.Progress = 20;
 Show (verticalBar, "vertical-seekbar", 80, 400, (40, 300), (40, 128));
 Console.WriteLine ($"vertical seek bar value: {verticalBar.Progress}");
+
+// The gesture lock: a gesture checked against the answer (drawn while its path shows), then a new gesture drawn twice.
+var gestureLock = new Com.Renveto.Widget.Gesturelock.GestureLockView (context);
+string Dots (System.Collections.Generic.IList<Java.Lang.Integer> dots) => string.Concat (System.Linq.Enumerable.Select (dots, dot => dot.IntValue ()));
+(float x, float y) Dot (int n) => (50 + 100 * (n % 3), 50 + 100 * (n / 3));
+gestureLock.SetAnswer (0, 1, 2, 5, 8);
+gestureLock.GestureSelected += (s, e) => Console.WriteLine ($"gesture lock: dot {e.P0} connected");
+gestureLock.GestureFinished += (s, e) => Console.WriteLine ($"gesture lock: gesture {e.P0} {(e.P1 == Com.Renveto.Widget.Gesturelock.LockView.FingerUpMatched ? "matches" : "does not match")} the answer");
+Show (gestureLock, "gesture-lock", 300, 300, Dot (0), Dot (2), Dot (8));
+SystemClock.Sleep (1000);
+gestureLock.FirstPasswordFinished += (s, e) => Console.WriteLine ($"gesture lock, new gesture: first draw {Dots (e.P0)}, draw it again");
+gestureLock.SetPasswordFinished += (s, e) => Console.WriteLine ($"gesture lock, new gesture: second draw {Dots (e.P1)} {(e.P0 ? "matches: gesture set" : "differs")}");
+foreach (var draw in new [] { new [] { 6, 4, 2 }, new [] { 6, 4, 2 } })
+	for (int i = 0; i < draw.Length; i++)
+		gestureLock.DispatchTouchEvent (MotionEvent.Obtain (0, i * 16, i == 0 ? MotionEventActions.Down : i == draw.Length - 1 ? MotionEventActions.Up : MotionEventActions.Move, Dot (draw [i]).x, Dot (draw [i]).y, MetaKeyStates.None));

@@ -55,11 +55,73 @@ namespace Android.OS
 		}
 	}
 
-	[Register ("android/os/Parcelable", "", "")]
-	public interface IParcelable : IJavaObject {}
+	public enum ParcelableWriteFlags { None = 0, ReturnValue = 1 }
 
-	[Register ("android/os/Parcelable$Creator", "", "")]
-	public interface IParcelableCreator : IJavaObject {}
+	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
+	public interface IParcelable : IJavaObject
+	{
+		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "")]
+		void WriteToParcel (Parcel dest, ParcelableWriteFlags flags);
+	}
+
+	[Register ("android/os/Parcelable", DoNotGenerateAcw = true)]
+	internal sealed unsafe class IParcelableInvoker : Java.Lang.Object, IParcelable
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Parcelable", typeof (IParcelableInvoker));
+
+		public IParcelableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public void WriteToParcel (Parcel dest, ParcelableWriteFlags flags) => WriteToParcel (this, dest, flags);
+
+		internal static void WriteToParcel (Java.Lang.Object self, Parcel dest, ParcelableWriteFlags flags)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (dest);
+			__args [1] = new JniArgumentValue ((int) flags);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("writeToParcel.(Landroid/os/Parcel;I)V", self, __args);
+		}
+	}
+
+	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
+	public interface IParcelableCreator : IJavaObject
+	{
+		[Register ("createFromParcel", "(Landroid/os/Parcel;)Ljava/lang/Object;", "")]
+		Java.Lang.Object CreateFromParcel (Parcel source);
+	}
+
+	[Register ("android/os/Parcelable$Creator", DoNotGenerateAcw = true)]
+	internal sealed unsafe class IParcelableCreatorInvoker : Java.Lang.Object, IParcelableCreator
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Parcelable$Creator", typeof (IParcelableCreatorInvoker));
+
+		public IParcelableCreatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public Java.Lang.Object CreateFromParcel (Parcel source)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (source);
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("createFromParcel.(Landroid/os/Parcel;)Ljava/lang/Object;", this, __args);
+			return GetObject<Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
+	public sealed unsafe class Parcel : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Parcel", typeof (Parcel));
+
+		internal Parcel (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public static Parcel Obtain ()
+			=> GetObject<Parcel> (_members.StaticMethods.InvokeObjectMethod ("obtain.()Landroid/os/Parcel;", null).Handle, JniHandleOwnership.TransferLocalRef);
+
+		public void SetDataPosition (int pos)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (pos);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("setDataPosition.(I)V", this, __args);
+		}
+	}
 }
 
 namespace Android.Views
@@ -109,6 +171,19 @@ namespace Android.Views
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("draw.(Landroid/graphics/Canvas;)V", this, __args);
 		}
 
+		protected virtual Android.OS.IParcelable OnSaveInstanceState ()
+		{
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("onSaveInstanceState.()Landroid/os/Parcelable;", this, null);
+			return GetObject<Android.OS.IParcelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		protected virtual void OnRestoreInstanceState (Android.OS.IParcelable state)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (state == null ? IntPtr.Zero : state.Handle);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("onRestoreInstanceState.(Landroid/os/Parcelable;)V", this, __args);
+		}
+
 		public static class MeasureSpec
 		{
 			static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/View$MeasureSpec", typeof (MeasureSpec));
@@ -130,10 +205,19 @@ namespace Android.Views
 		}
 
 		[Register ("android/view/View$BaseSavedState", DoNotGenerateAcw = true)]
-		public class BaseSavedState : Java.Lang.Object
+		public class BaseSavedState : AbsSavedState
 		{
 			protected BaseSavedState (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 		}
+	}
+
+	[Register ("android/view/AbsSavedState", DoNotGenerateAcw = true)]
+	public abstract class AbsSavedState : Java.Lang.Object, Android.OS.IParcelable
+	{
+		protected AbsSavedState (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public virtual void WriteToParcel (Android.OS.Parcel dest, Android.OS.ParcelableWriteFlags flags)
+			=> Android.OS.IParcelableInvoker.WriteToParcel (this, dest, flags);
 	}
 
 	[Register ("android/view/MotionEvent", DoNotGenerateAcw = true)]

@@ -84,13 +84,22 @@ namespace Java.Lang
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
 	public sealed class Boolean : Object
 	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Boolean", typeof (Boolean));
+
+		public static Boolean True => GetObject<Boolean> (_members.StaticFields.GetObjectValue ("TRUE.Ljava/lang/Boolean;").Handle, JniHandleOwnership.TransferLocalRef);
+		public static Boolean False => GetObject<Boolean> (_members.StaticFields.GetObjectValue ("FALSE.Ljava/lang/Boolean;").Handle, JniHandleOwnership.TransferLocalRef);
+
 		internal Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
-	public sealed class Integer : Object
+	public sealed unsafe class Integer : Object
 	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Integer", typeof (Integer));
+
 		internal Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public int IntValue () => _members.InstanceMethods.InvokeVirtualInt32Method ("intValue.()I", this, null);
 	}
 }
 

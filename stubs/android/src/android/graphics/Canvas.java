@@ -52,6 +52,10 @@ public class Canvas {
         draw(new Ellipse2D.Float(cx - radius, cy - radius, 2 * radius, 2 * radius), paint);
     }
 
+    public void drawPath(Path path, Paint paint) {
+        draw(path.shape, paint);
+    }
+
     public void drawBitmap(Bitmap bitmap, float left, float top, Paint paint) {
         g.setComposite(AlphaComposite.getInstance(AlphaComposite.SRC_OVER, paint == null ? 1 : (paint.color >>> 24) / 255f));
         g.drawImage(bitmap.image, Math.round(left), Math.round(top), null);

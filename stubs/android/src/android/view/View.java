@@ -7,6 +7,8 @@ import android.content.res.Resources;
 import android.graphics.Canvas;
 import android.os.Handler;
 import android.os.Looper;
+import android.os.Parcel;
+import android.os.Parcelable;
 import android.util.AttributeSet;
 
 public class View {
@@ -202,6 +204,13 @@ public class View {
         return true;
     }
 
+    protected Parcelable onSaveInstanceState() {
+        return AbsSavedState.EMPTY_STATE;
+    }
+
+    protected void onRestoreInstanceState(Parcelable state) {
+    }
+
     public interface OnClickListener {
         void onClick(View v);
     }
@@ -222,6 +231,16 @@ public class View {
 
         public static int getSize(int measureSpec) {
             return measureSpec & ~MODE_MASK;
+        }
+    }
+
+    public static class BaseSavedState extends AbsSavedState {
+        public BaseSavedState(Parcel source) {
+            super(source);
+        }
+
+        public BaseSavedState(Parcelable superState) {
+            super(superState);
         }
     }
 }

@@ -1,11 +1,18 @@
-// Stand-in for the Android framework's android.content.res.Resources: drawable ids named through the application's
-// generated R$drawable class.
+// Stand-in for the Android framework's android.content.res.Resources: display metrics, and drawable ids named through
+// the application's generated R$drawable class.
 package android.content.res;
 
 import android.app.ActivityThread;
+import android.util.DisplayMetrics;
 import java.lang.reflect.Field;
 
 public class Resources {
+    private final DisplayMetrics metrics = new DisplayMetrics();
+
+    public DisplayMetrics getDisplayMetrics() {
+        return metrics;
+    }
+
     public String getResourceEntryName(int resid) {
         try {
             String r = ActivityThread.currentApplication().getPackageName() + ".R$drawable";
