@@ -8,6 +8,10 @@ import java.awt.geom.RoundRectangle2D;
 public class Path {
     final Path2D.Float path = new Path2D.Float();
 
+    public void reset() {
+        path.reset();
+    }
+
     public void moveTo(float x, float y) {
         path.moveTo(x, y);
     }
