@@ -58,3 +58,16 @@ verticalBar.ProgressChanged += (s, e) => Console.WriteLine ($"vertical seek bar:
 verticalBar.Progress = 20;
 Show (verticalBar, "vertical-seekbar", 80, 400, (40, 300), (40, 128));
 Console.WriteLine ($"vertical seek bar value: {verticalBar.Progress}");
+
+// A cover-flow gallery of four coloured pages that turns every second; after 2.5 s the app stops it and taps the page.
+var coverPages = new System.Collections.Generic.List<View> ();
+foreach (var (r, g, b) in new [] { (229, 57, 53), (67, 160, 71), (30, 136, 229), (251, 192, 45) }) {
+	var page = new View (context);
+	page.SetBackgroundColor (new Color (r, g, b));
+	coverPages.Add (page);
+}
+var coverFlow = new Com.Renveto.Widget.CoverFlowViewPager.RENVETOCoverFlowViewPager (context)
+	.InitBanner (coverPages, true, 40).AddPageMargin (80, 10).AddStartTimer (1000).AddGalleryListener (new GalleryListener ()).FinishConfig ();
+SystemClock.Sleep (2500);
+coverFlow.StopTimer ();
+Show (coverFlow, "coverflow", 480, 200, (240, 100), (240, 100));

@@ -77,6 +77,22 @@ namespace Android.Views
 
 		protected View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
+		public View (Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (context);
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", GetType (), __args).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		public virtual void SetBackgroundColor (Color color)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (color.ToArgb ());
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("setBackgroundColor.(I)V", this, __args);
+		}
+
+		public virtual bool PerformClick () => _members.InstanceMethods.InvokeVirtualBooleanMethod ("performClick.()Z", this, null);
+
 		public void Measure (int widthMeasureSpec, int heightMeasureSpec)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -181,6 +197,15 @@ namespace Android.Widget
 
 namespace Android.Graphics
 {
+	public struct Color
+	{
+		readonly int color;
+
+		public Color (int r, int g, int b) => color = unchecked ((int) 0xFF000000) | (r & 0xFF) << 16 | (g & 0xFF) << 8 | b & 0xFF;
+
+		public int ToArgb () => color;
+	}
+
 	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
 	public unsafe class Bitmap : Java.Lang.Object
 	{

@@ -5,14 +5,14 @@ using Xunit;
 
 public class SeekBarTests
 {
-	static void LayOut (View view, int width, int height)
+	internal static void LayOut (View view, int width, int height)
 	{
 		view.Measure (View.MeasureSpec.MakeMeasureSpec (width, MeasureSpecMode.Exactly), View.MeasureSpec.MakeMeasureSpec (height, MeasureSpecMode.Exactly));
 		view.Layout (0, 0, width, height);
 	}
 
 	// Touches down at the first point, moves through the others and lifts at the last; says whether the view took it.
-	static bool Drag (View view, params (float x, float y) [] points)
+	internal static bool Drag (View view, params (float x, float y) [] points)
 	{
 		bool taken = true;
 		for (int i = 0; i < points.Length; i++) {

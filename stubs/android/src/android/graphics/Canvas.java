@@ -39,6 +39,12 @@ public class Canvas {
         g.translate(dx, dy);
     }
 
+    public void scale(float sx, float sy, float px, float py) {
+        g.translate(px, py);
+        g.scale(sx, sy);
+        g.translate(-px, -py);
+    }
+
     public boolean clipRect(float left, float top, float right, float bottom) {
         g.clip(new Rectangle2D.Float(left, top, right - left, bottom - top));
         return true;
@@ -56,6 +62,10 @@ public class Canvas {
         g.setComposite(AlphaComposite.getInstance(AlphaComposite.SRC_OVER, paint == null ? 1 : (paint.color >>> 24) / 255f));
         g.drawImage(bitmap.image, Math.round(left), Math.round(top), null);
         g.setComposite(AlphaComposite.SrcOver);
+    }
+
+    public void drawRect(float left, float top, float right, float bottom, Paint paint) {
+        draw(new Rectangle2D.Float(left, top, right - left, bottom - top), paint);
     }
 
     public void drawText(String text, float x, float y, Paint paint) {

@@ -5,6 +5,7 @@ package android.view;
 import android.content.Context;
 import android.content.res.Resources;
 import android.graphics.Canvas;
+import android.graphics.Paint;
 import android.os.Handler;
 import android.os.Looper;
 import android.util.AttributeSet;
@@ -23,6 +24,8 @@ public class View {
     private boolean laidOut, inLayout;
     private int visibility = VISIBLE;
     private OnClickListener onClickListener;
+    private Paint background;
+    private float rotationY;
 
     public View(Context context) {
         this.context = context;
@@ -62,6 +65,22 @@ public class View {
 
     public void setVisibility(int visibility) {
         this.visibility = visibility;
+    }
+
+    public void setBackgroundColor(int color) {
+        background = new Paint(0);
+        background.setColor(color);
+        invalidate();
+    }
+
+    public float getRotationY() {
+        return rotationY;
+    }
+
+    // Its parent draws it squeezed across by the cosine of the angle, about its centre: a plain device has no 3-D turn.
+    public void setRotationY(float rotationY) {
+        this.rotationY = rotationY;
+        invalidate();
     }
 
     public void setOnClickListener(OnClickListener l) {
@@ -165,6 +184,8 @@ public class View {
     }
 
     public void draw(Canvas canvas) {
+        if (background != null)
+            canvas.drawRect(0, 0, getWidth(), getHeight(), background);
         onDraw(canvas);
         dispatchDraw(canvas);
     }

@@ -11,6 +11,7 @@ import java.util.List;
 public abstract class ViewGroup extends View {
     private final List<View> children = new ArrayList<>();
     private View touchTarget;
+    private boolean clipChildren = true;
 
     public ViewGroup(Context context) {
         super(context);
@@ -70,14 +71,20 @@ public abstract class ViewGroup extends View {
         return children.indexOf(child);
     }
 
+    public void setClipChildren(boolean clipChildren) {
+        this.clipChildren = clipChildren;
+        invalidate();
+    }
+
     protected LayoutParams generateDefaultLayoutParams() {
         return new LayoutParams(LayoutParams.WRAP_CONTENT, LayoutParams.WRAP_CONTENT);
     }
 
-    protected void measureChild(View child, int parentWidthMeasureSpec, int parentHeightMeasureSpec) {
-        LayoutParams lp = child.getLayoutParams();
-        child.measure(getChildMeasureSpec(parentWidthMeasureSpec, 0, lp.width),
-                getChildMeasureSpec(parentHeightMeasureSpec, 0, lp.height));
+    protected void measureChildWithMargins(View child, int parentWidthMeasureSpec, int widthUsed,
+            int parentHeightMeasureSpec, int heightUsed) {
+        MarginLayoutParams lp = (MarginLayoutParams) child.getLayoutParams();
+        child.measure(getChildMeasureSpec(parentWidthMeasureSpec, lp.leftMargin + lp.rightMargin + widthUsed, lp.width),
+                getChildMeasureSpec(parentHeightMeasureSpec, lp.topMargin + lp.bottomMargin + heightUsed, lp.height));
     }
 
     public static int getChildMeasureSpec(int spec, int padding, int childDimension) {
@@ -101,7 +108,9 @@ public abstract class ViewGroup extends View {
                 continue;
             canvas.save();
             canvas.translate(child.getLeft(), child.getTop());
-            canvas.clipRect(0, 0, child.getWidth(), child.getHeight());
+            canvas.scale((float) Math.cos(Math.toRadians(child.getRotationY())), 1, child.getWidth() / 2f, 0);
+            if (clipChildren)
+                canvas.clipRect(0, 0, child.getWidth(), child.getHeight());
             child.draw(canvas);
             canvas.restore();
         }

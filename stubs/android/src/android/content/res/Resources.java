@@ -3,9 +3,16 @@
 package android.content.res;
 
 import android.app.ActivityThread;
+import android.util.DisplayMetrics;
 import java.lang.reflect.Field;
 
 public class Resources {
+    private final DisplayMetrics metrics = new DisplayMetrics();
+
+    public DisplayMetrics getDisplayMetrics() {
+        return metrics;
+    }
+
     public String getResourceEntryName(int resid) {
         try {
             String r = ActivityThread.currentApplication().getPackageName() + ".R$drawable";
