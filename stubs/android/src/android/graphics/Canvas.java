@@ -41,6 +41,12 @@ public class Canvas {
         g.translate(dx, dy);
     }
 
+    public void scale(float sx, float sy, float px, float py) {
+        g.translate(px, py);
+        g.scale(sx, sy);
+        g.translate(-px, -py);
+    }
+
     public boolean clipRect(float left, float top, float right, float bottom) {
         g.clip(new Rectangle2D.Float(left, top, right - left, bottom - top));
         return true;
