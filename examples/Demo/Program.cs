@@ -58,3 +58,63 @@ verticalBar.ProgressChanged += (s, e) => Console.WriteLine ($"vertical seek bar:
 verticalBar.Progress = 20;
 Show (verticalBar, "vertical-seekbar", 80, 400, (40, 300), (40, 128));
 Console.WriteLine ($"vertical seek bar value: {verticalBar.Progress}");
+
+var waveBar = new RENVETOWaveSeekBar (context);
+waveBar.SetProgressTextShow (true);
+waveBar.SetProgressBarUnitSring ("%");
+waveBar.SetProgressTextSize (20);
+waveBar.SetProgressBarColors (new [] { unchecked ((int) 0xFF3F51B5), unchecked ((int) 0xFF00BCD4) });
+waveBar.StartTrackingTouch += (s, e) => Console.WriteLine ("wave seek bar: start tracking");
+waveBar.ProgressChanged += (s, e) => Console.WriteLine ($"wave seek bar: progress {e.P1} (from user: {e.P2}), level at y={waveBar.ProgressY:0.#}");
+waveBar.StopTrackingTouch += (s, e) => Console.WriteLine ("wave seek bar: stop tracking");
+Show (waveBar, "wave-seekbar", 120, 300, (60, 250), (60, 160), (60, 118));
+Console.WriteLine ($"wave seek bar value: {waveBar.Progress}");
+
+var arcBar = new RENVETOArcScaleSeekBar (context);
+arcBar.SetProgressTextShow (true);
+arcBar.SetProgressBarUnitSring ("°C");
+arcBar.SetProgressTextSize (28);
+arcBar.SetMinValue (16);
+arcBar.SetMaxValue (30);
+arcBar.SetScaleLineHeight (16);
+arcBar.SetInitConfig ();
+arcBar.ProgressChanged += (s, e) => Console.WriteLine ($"arc scale seek bar: progress {e.P1} (from user: {e.P2})");
+Show (arcBar, "arc-scale-seekbar", 240, 240, (30, 120), (120, 30), (200, 80));
+Console.WriteLine ($"arc scale seek bar value: {arcBar.Progress}");
+
+var curtainBar = new HDLOACCurtainSeekBar (context);
+curtainBar.SetProgressTextShow (true);
+curtainBar.SetProgressBarUnitSring ("%");
+curtainBar.SetProgressTextSize (20);
+curtainBar.SetCurtainPaddingTop (20);
+curtainBar.ProgressChanged += (s, e) => Console.WriteLine ($"curtain seek bar: progress {e.P1} (from user: {e.P2}), edge at x={curtainBar.ProgressX:0.#}");
+Show (curtainBar, "curtain-seekbar", 400, 160, (60, 80), (250, 80));
+Console.WriteLine ($"curtain seek bar value: {curtainBar.Progress}");
+
+// The gesture lock: a gesture checked against the answer (drawn while its path shows), then a new gesture drawn twice.
+var gestureLock = new Com.Renveto.Widget.Gesturelock.GestureLockView (context);
+string Dots (System.Collections.Generic.IList<Java.Lang.Integer> dots) => string.Concat (System.Linq.Enumerable.Select (dots, dot => dot.IntValue ()));
+(float x, float y) Dot (int n) => (50 + 100 * (n % 3), 50 + 100 * (n / 3));
+gestureLock.SetAnswer (0, 1, 2, 5, 8);
+gestureLock.GestureSelected += (s, e) => Console.WriteLine ($"gesture lock: dot {e.P0} connected");
+gestureLock.GestureFinished += (s, e) => Console.WriteLine ($"gesture lock: gesture {e.P0} {(e.P1 == Com.Renveto.Widget.Gesturelock.LockView.FingerUpMatched ? "matches" : "does not match")} the answer");
+Show (gestureLock, "gesture-lock", 300, 300, Dot (0), Dot (2), Dot (8));
+SystemClock.Sleep (1000);
+gestureLock.FirstPasswordFinished += (s, e) => Console.WriteLine ($"gesture lock, new gesture: first draw {Dots (e.P0)}, draw it again");
+gestureLock.SetPasswordFinished += (s, e) => Console.WriteLine ($"gesture lock, new gesture: second draw {Dots (e.P1)} {(e.P0 ? "matches: gesture set" : "differs")}");
+foreach (var draw in new [] { new [] { 6, 4, 2 }, new [] { 6, 4, 2 } })
+	for (int i = 0; i < draw.Length; i++)
+		gestureLock.DispatchTouchEvent (MotionEvent.Obtain (0, i * 16, i == 0 ? MotionEventActions.Down : i == draw.Length - 1 ? MotionEventActions.Up : MotionEventActions.Move, Dot (draw [i]).x, Dot (draw [i]).y, MetaKeyStates.None));
+
+// A cover-flow gallery of four coloured pages that turns every second; after 2.5 s the app stops it and taps the page.
+var coverPages = new System.Collections.Generic.List<View> ();
+foreach (var (r, g, b) in new [] { (229, 57, 53), (67, 160, 71), (30, 136, 229), (251, 192, 45) }) {
+	var page = new View (context);
+	page.SetBackgroundColor (new Color (r, g, b));
+	coverPages.Add (page);
+}
+var coverFlow = new Com.Renveto.Widget.CoverFlowViewPager.RENVETOCoverFlowViewPager (context)
+	.InitBanner (coverPages, true, 40).AddPageMargin (80, 10).AddStartTimer (1000).AddGalleryListener (new GalleryListener ()).FinishConfig ();
+SystemClock.Sleep (2500);
+coverFlow.StopTimer ();
+Show (coverFlow, "coverflow", 480, 200, (240, 100), (240, 100));

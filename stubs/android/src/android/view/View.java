@@ -10,6 +10,8 @@ import android.graphics.drawable.ColorDrawable;
 import android.graphics.drawable.Drawable;
 import android.os.Handler;
 import android.os.Looper;
+import android.os.Parcel;
+import android.os.Parcelable;
 import android.util.AttributeSet;
 import android.view.animation.Animation;
 
@@ -33,6 +35,7 @@ public class View {
     private OnKeyListener onKeyListener;
     private int id = NO_ID;
     private Drawable background;
+    private float rotationY;
 
     public View(Context context) {
         this.context = context;
@@ -83,6 +86,7 @@ public class View {
 
     public void setBackground(Drawable background) {
         this.background = background;
+        invalidate();
     }
 
     public void setOnTouchListener(OnTouchListener l) {
@@ -115,6 +119,16 @@ public class View {
 
     public void setVisibility(int visibility) {
         this.visibility = visibility;
+    }
+
+    public float getRotationY() {
+        return rotationY;
+    }
+
+    // Its parent draws it squeezed across by the cosine of the angle, about its centre: a plain device has no 3-D turn.
+    public void setRotationY(float rotationY) {
+        this.rotationY = rotationY;
+        invalidate();
     }
 
     public void setOnClickListener(OnClickListener l) {
@@ -265,6 +279,13 @@ public class View {
         return true;
     }
 
+    protected Parcelable onSaveInstanceState() {
+        return AbsSavedState.EMPTY_STATE;
+    }
+
+    protected void onRestoreInstanceState(Parcelable state) {
+    }
+
     public interface OnClickListener {
         void onClick(View v);
     }
@@ -293,6 +314,16 @@ public class View {
 
         public static int getSize(int measureSpec) {
             return measureSpec & ~MODE_MASK;
+        }
+    }
+
+    public static class BaseSavedState extends AbsSavedState {
+        public BaseSavedState(Parcel source) {
+            super(source);
+        }
+
+        public BaseSavedState(Parcelable superState) {
+            super(superState);
         }
     }
 }

@@ -1,8 +1,9 @@
-// Stand-in for the Android framework's android.content.res.Resources: resource ids named through the application's
-// generated R class, strings read from res/values/strings.xml on the class path.
+// Stand-in for the Android framework's android.content.res.Resources: display metrics, resource ids named through the
+// application's generated R class, strings read from res/values/strings.xml on the class path.
 package android.content.res;
 
 import android.app.ActivityThread;
+import android.util.DisplayMetrics;
 import java.io.InputStream;
 import java.lang.reflect.Field;
 import javax.xml.parsers.DocumentBuilderFactory;
@@ -10,6 +11,12 @@ import org.w3c.dom.Element;
 import org.w3c.dom.NodeList;
 
 public class Resources {
+    private final DisplayMetrics metrics = new DisplayMetrics();
+
+    public DisplayMetrics getDisplayMetrics() {
+        return metrics;
+    }
+
     public String getResourceEntryName(int resid) {
         return find(resid)[1];
     }
