@@ -1,12 +1,16 @@
 // Does an app's part with the widgets and prints what comes back from the Java library.
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using Android.Graphics;
 using Android.OS;
 using Android.Views;
 using Com.Renveto.Widget;
 using Com.Renveto.Widget.Cropimage;
+using Com.Renveto.Widget.Pickerview.Quaretor.View;
 using Com.Renveto.Widget.Pickerview.Utils;
+using Com.Renveto.Widget.Pickerview.View;
 
 var context = Android.App.Application.Context;
 Console.WriteLine ($"context: {context.GetType ().Name}");
@@ -58,3 +62,42 @@ verticalBar.ProgressChanged += (s, e) => Console.WriteLine ($"vertical seek bar:
 verticalBar.Progress = 20;
 Show (verticalBar, "vertical-seekbar", 80, 400, (40, 300), (40, 128));
 Console.WriteLine ($"vertical seek bar value: {verticalBar.Progress}");
+
+// Lays a view out, drags a finger slowly along x through the heights, and lets the wheels settle.
+void Turn (View view, int width, int height, float x, params float [] ys)
+{
+	view.Measure (View.MeasureSpec.MakeMeasureSpec (width, MeasureSpecMode.Exactly), View.MeasureSpec.MakeMeasureSpec (height, MeasureSpecMode.Exactly));
+	view.Layout (0, 0, width, height);
+	for (int i = 0; i < ys.Length; i++)
+		view.DispatchTouchEvent (MotionEvent.Obtain (0, i * 100, i == 0 ? MotionEventActions.Down : i == ys.Length - 1 ? MotionEventActions.Up : MotionEventActions.Move, x, ys [i], MetaKeyStates.None));
+	SystemClock.Sleep (2000);
+}
+
+var wheel = new WheelView (context) { Adapter = new WeekdayAdapter (), CurrentItem = 1 };
+wheel.SetDividerType (WheelView.DividerType.Wrap);
+wheel.SetTypeface (Typeface.Create ("serif", TypefaceStyle.Bold));
+wheel.ItemSelected += (s, e) => Console.WriteLine ($"wheel: selected {((Weekday) wheel.Adapter.GetItem (e.P0)).Day} (item {e.P0})");
+float row = wheel.ItemHeight;
+Turn (wheel, 240, 240, 120, 120, 120 - row, 120 - 2.2f * row);
+Show (wheel, "wheel", 240, 240);
+
+var provinces = new List<string> { "广东", "浙江", "四川" };
+var cities = new List<IList> { new List<string> { "广州", "深圳", "珠海" }, new List<string> { "杭州", "宁波" }, new List<string> { "成都", "绵阳" } };
+var districts = new List<IList<IList>> {
+	new List<IList> { new List<string> { "天河", "越秀", "海珠" }, new List<string> { "南山", "福田" }, new List<string> { "香洲", "斗门" } },
+	new List<IList> { new List<string> { "西湖", "上城" }, new List<string> { "海曙", "江北", "镇海" } },
+	new List<IList> { new List<string> { "武侯", "锦江", "青羊" }, new List<string> { "涪城", "游仙" } },
+};
+var picker = new RENVETOPickerView (context);
+picker.SetPicker (provinces, cities, districts);
+picker.SetLabels ("省", "市", "区");
+picker.IsCenterLabel (true);
+picker.SetCyclic (false);
+picker.SetTextColorCenter (unchecked ((int) 0xFFE53935), 1);
+picker.OptionsSelectChange += (s, e) => Console.WriteLine ($"options picker: changed to {e.P0} {e.P1} {e.P2}");
+Turn (picker, 360, 240, 60, 120, 120 - row, 120 - 1.2f * row);
+Turn (picker, 360, 240, 180, 120, 120 - row, 120 - 1.2f * row);
+Turn (picker, 360, 240, 300, 120, 120 - row, 120 - 2.2f * row);
+var items = picker.GetCurrentItems ();
+Console.WriteLine ($"options picker: selected {provinces [items [0]]} {cities [items [0]] [items [1]]} {districts [items [0]] [items [1]] [items [2]]}");
+Show (picker, "options-picker-view", 360, 240);

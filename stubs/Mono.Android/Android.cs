@@ -251,10 +251,28 @@ namespace Android.Graphics
 		}
 	}
 
+	public enum TypefaceStyle { Normal = 0, Bold = 1, Italic = 2, BoldItalic = 3 }
+
 	[Register ("android/graphics/Typeface", DoNotGenerateAcw = true)]
-	public class Typeface : Java.Lang.Object
+	public unsafe class Typeface : Java.Lang.Object
 	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/Typeface", typeof (Typeface));
+
 		protected Typeface (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public static Typeface Create (string familyName, TypefaceStyle style)
+		{
+			IntPtr native_familyName = JNIEnv.NewString (familyName);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_familyName);
+				__args [1] = new JniArgumentValue ((int) style);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("create.(Ljava/lang/String;I)Landroid/graphics/Typeface;", __args);
+				return GetObject<Typeface> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_familyName);
+			}
+		}
 	}
 
 	[Register ("android/graphics/Paint", DoNotGenerateAcw = true)]

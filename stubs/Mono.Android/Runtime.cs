@@ -95,9 +95,20 @@ namespace Android.Runtime
 			Check ();
 		}
 
-		public static IntPtr CallObjectMethod (IntPtr handle, IntPtr method)
+		public static IntPtr CallObjectMethod (IntPtr handle, IntPtr method) => CallObjectMethod (handle, method, null);
+
+		public static IntPtr CallObjectMethod (IntPtr handle, IntPtr method, JValue* args)
 		{
-			var r = (IntPtr) F->CallObjectMethodA (E, P (handle), (_jmethodID*) method, null);
+			var r = (IntPtr) F->CallObjectMethodA (E, P (handle), (_jmethodID*) method, (jvalue*) args);
+			Check ();
+			return r;
+		}
+
+		public static int CallIntMethod (IntPtr handle, IntPtr method) => CallIntMethod (handle, method, null);
+
+		public static int CallIntMethod (IntPtr handle, IntPtr method, JValue* args)
+		{
+			int r = F->CallIntMethodA (E, P (handle), (_jmethodID*) method, (jvalue*) args);
 			Check ();
 			return r;
 		}

@@ -16,6 +16,83 @@ namespace Com.Renveto.Widget.Pickerview.Quaretor.Listener {
 		void OnItemSelected(int p0);
 	}
 
+	[global::Android.Runtime.Register ("com/renveto/widget/pickerview/quaretor/listener/OnItemSelectedListener", DoNotGenerateAcw=true)]
+	internal partial class IOnItemSelectedListenerInvoker : global::Java.Lang.Object, IOnItemSelectedListener {
+		internal static readonly JniPeerMembers _members = new JniPeerMembers ("com/renveto/widget/pickerview/quaretor/listener/OnItemSelectedListener", typeof (IOnItemSelectedListenerInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static IOnItemSelectedListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<IOnItemSelectedListener> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.renveto.widget.pickerview.quaretor.listener.OnItemSelectedListener"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IOnItemSelectedListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_onItemSelected_I;
+#pragma warning disable 0169
+		static Delegate GetOnItemSelected_IHandler ()
+		{
+			if (cb_onItemSelected_I == null)
+				cb_onItemSelected_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_OnItemSelected_I);
+			return cb_onItemSelected_I;
+		}
+
+		static void n_OnItemSelected_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			global::Com.Renveto.Widget.Pickerview.Quaretor.Listener.IOnItemSelectedListener __this = global::Java.Lang.Object.GetObject<global::Com.Renveto.Widget.Pickerview.Quaretor.Listener.IOnItemSelectedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnItemSelected (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onItemSelected_I;
+		public unsafe void OnItemSelected (int p0)
+		{
+			if (id_onItemSelected_I == IntPtr.Zero)
+				id_onItemSelected_I = JNIEnv.GetMethodID (class_ref, "onItemSelected", "(I)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod  (Handle, id_onItemSelected_I, __args);
+		}
+	}
+
 	public class ItemSelectedEventArgs : global::System.EventArgs {
 		public ItemSelectedEventArgs (int p0)
 		{

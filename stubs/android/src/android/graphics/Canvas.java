@@ -10,6 +10,7 @@ import java.awt.Shape;
 import java.util.ArrayDeque;
 import java.util.Deque;
 import java.awt.geom.Ellipse2D;
+import java.awt.geom.Line2D;
 import java.awt.geom.Rectangle2D;
 import java.awt.geom.RoundRectangle2D;
 
@@ -46,6 +47,11 @@ public class Canvas {
 
     public void drawRoundRect(float left, float top, float right, float bottom, float rx, float ry, Paint paint) {
         draw(new RoundRectangle2D.Float(left, top, right - left, bottom - top, 2 * rx, 2 * ry), paint);
+    }
+
+    public void drawLine(float startX, float startY, float stopX, float stopY, Paint paint) {
+        use(paint);
+        g.draw(new Line2D.Float(startX, startY, stopX, stopY));
     }
 
     public void drawCircle(float cx, float cy, float radius, Paint paint) {

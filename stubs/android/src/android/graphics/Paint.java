@@ -1,8 +1,10 @@
-// Stand-in for the Android framework's android.graphics.Paint: colour, style, stroke and text size for the Java2D canvas.
+// Stand-in for the Android framework's android.graphics.Paint: colour, style, stroke, text size, typeface and font
+// metrics for the Java2D canvas.
 package android.graphics;
 
 import java.awt.Font;
 import java.awt.font.FontRenderContext;
+import java.awt.font.LineMetrics;
 
 public class Paint {
     public static final int ANTI_ALIAS_FLAG = 1;
@@ -12,6 +14,7 @@ public class Paint {
     Style style = Style.FILL;
     float strokeWidth;
     private float textSize = 12;
+    private Font typeface = FONT;
 
     public Paint(int flags) {
         antiAlias = (flags & ANTI_ALIAS_FLAG) != 0;
@@ -37,12 +40,30 @@ public class Paint {
         this.textSize = textSize;
     }
 
+    public Typeface setTypeface(Typeface typeface) {
+        this.typeface = typeface == null ? FONT : typeface.font;
+        return typeface;
+    }
+
     public float measureText(String text) {
         return (float) font().getStringBounds(text, new FontRenderContext(null, antiAlias, true)).getWidth();
     }
 
+    public FontMetrics getFontMetrics() {
+        LineMetrics m = font().getLineMetrics("", new FontRenderContext(null, antiAlias, true));
+        FontMetrics metrics = new FontMetrics();
+        metrics.ascent = -m.getAscent();
+        metrics.descent = m.getDescent();
+        return metrics;
+    }
+
     Font font() {
-        return FONT.deriveFont(textSize);
+        return typeface.deriveFont(textSize);
+    }
+
+    public static class FontMetrics {
+        public float ascent;
+        public float descent;
     }
 
     public enum Style {
