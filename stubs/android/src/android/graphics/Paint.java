@@ -1,9 +1,10 @@
-// Stand-in for the Android framework's android.graphics.Paint: colour or shader, style, stroke and text size for the
-// Java2D canvas.
+// Stand-in for the Android framework's android.graphics.Paint: colour or shader, style, stroke, text size, typeface and
+// font metrics for the Java2D canvas.
 package android.graphics;
 
 import java.awt.Font;
 import java.awt.font.FontRenderContext;
+import java.awt.font.LineMetrics;
 
 public class Paint {
     public static final int ANTI_ALIAS_FLAG = 1;
@@ -15,6 +16,7 @@ public class Paint {
     Cap cap = Cap.BUTT;
     Shader shader;
     private float textSize = 12;
+    private Font typeface = FONT;
 
     public Paint(int flags) {
         antiAlias = (flags & ANTI_ALIAS_FLAG) != 0;
@@ -49,12 +51,30 @@ public class Paint {
         this.textSize = textSize;
     }
 
+    public Typeface setTypeface(Typeface typeface) {
+        this.typeface = typeface == null ? FONT : typeface.font;
+        return typeface;
+    }
+
     public float measureText(String text) {
         return (float) font().getStringBounds(text, new FontRenderContext(null, antiAlias, true)).getWidth();
     }
 
+    public FontMetrics getFontMetrics() {
+        LineMetrics m = font().getLineMetrics("", new FontRenderContext(null, antiAlias, true));
+        FontMetrics metrics = new FontMetrics();
+        metrics.ascent = -m.getAscent();
+        metrics.descent = m.getDescent();
+        return metrics;
+    }
+
     Font font() {
-        return FONT.deriveFont(textSize);
+        return typeface.deriveFont(textSize);
+    }
+
+    public static class FontMetrics {
+        public float ascent;
+        public float descent;
     }
 
     public enum Style {

@@ -80,6 +80,12 @@ public abstract class ViewGroup extends View {
         return new LayoutParams(LayoutParams.WRAP_CONTENT, LayoutParams.WRAP_CONTENT);
     }
 
+    protected void measureChild(View child, int parentWidthMeasureSpec, int parentHeightMeasureSpec) {
+        LayoutParams lp = child.getLayoutParams();
+        child.measure(getChildMeasureSpec(parentWidthMeasureSpec, 0, lp.width),
+                getChildMeasureSpec(parentHeightMeasureSpec, 0, lp.height));
+    }
+
     protected void measureChildWithMargins(View child, int parentWidthMeasureSpec, int widthUsed,
             int parentHeightMeasureSpec, int heightUsed) {
         MarginLayoutParams lp = (MarginLayoutParams) child.getLayoutParams();
