@@ -161,3 +161,40 @@ Turn (picker, 360, 240, 300, 120, 120 - row, 120 - 2.2f * row);
 var items = picker.GetCurrentItems ();
 Console.WriteLine ($"options picker: selected {provinces [items [0]]} {cities [items [0]] [items [1]]} {districts [items [0]] [items [1]] [items [2]]}");
 Show (picker, "options-picker-view", 360, 240);
+
+var decor = new Android.Widget.FrameLayout (context);
+Turn (decor, 400, 600, 0);
+var pickerListener = new PickerListener ();
+var pickerOptions = new Com.Renveto.Widget.Pickerview.Configure.PickerOptions {
+	Context = context, DecorView = decor, OptionsSelectListener = pickerListener, TimeSelectListener = pickerListener,
+	Type = new [] { true, true, true, true, true, false },
+	StartDate = new Java.Util.GregorianCalendar (2000, 0, 1, 0, 0, 0), EndDate = new Java.Util.GregorianCalendar (2030, 11, 31, 23, 59, 59),
+};
+View PickerButton (BasePickerView picker, string name) => picker.FindViewById (context.Resources.GetIdentifier (name, "id", "com.renveto.widget"));
+
+var optionsPicker = new OptionsPickerView (pickerOptions);
+optionsPicker.SetOnDismissListener (pickerListener);
+optionsPicker.SetTitleText ("地区");
+optionsPicker.SetPicker (provinces, new List<IList<string>> { new List<string> { "广州", "深圳", "珠海" }, new List<string> { "杭州", "宁波" }, new List<string> { "成都", "绵阳" } });
+optionsPicker.SetSelectOptions (1, 1);
+optionsPicker.Show (wheel, true);
+SystemClock.Sleep (300);
+Console.WriteLine ($"options picker dialog: showing {optionsPicker.IsShowing}");
+Show (decor, "options-picker", 400, 600);
+PickerButton (optionsPicker, "btnSubmit").PerformClick ();
+Console.WriteLine ($"options picker dialog: showing {optionsPicker.IsShowing} while it slides out");
+SystemClock.Sleep (300);
+Console.WriteLine ($"options picker dialog: showing {optionsPicker.IsShowing}");
+
+var timePicker = new TimePickerView (pickerOptions);
+timePicker.SetOnDismissListener (pickerListener);
+timePicker.SetTitleText ("农历");
+timePicker.SetDate (new Java.Util.GregorianCalendar (2024, 1, 10, 8, 30, 0));
+timePicker.LunarCalendar = true;
+timePicker.Show ();
+SystemClock.Sleep (300);
+Console.WriteLine ($"time picker dialog: showing {timePicker.IsShowing}, lunar {timePicker.LunarCalendar}");
+Show (decor, "time-picker", 400, 600);
+PickerButton (timePicker, "btnSubmit").PerformClick ();
+SystemClock.Sleep (300);
+Console.WriteLine ($"time picker dialog: showing {timePicker.IsShowing}");

@@ -9,9 +9,41 @@ using Java.Interop;
 namespace Android.Content
 {
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
-	public class Context : Java.Lang.Object
+	public unsafe class Context : Java.Lang.Object
 	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/Context", typeof (Context));
+
 		protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public Android.Content.Res.Resources Resources => GetObject<Android.Content.Res.Resources> (
+			_members.InstanceMethods.InvokeVirtualObjectMethod ("getResources.()Landroid/content/res/Resources;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+	}
+}
+
+namespace Android.Content.Res
+{
+	[Register ("android/content/res/Resources", DoNotGenerateAcw = true)]
+	public unsafe class Resources : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/res/Resources", typeof (Resources));
+
+		protected Resources (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public int GetIdentifier (string name, string defType, string defPackage)
+		{
+			IntPtr native_name = JNIEnv.NewString (name), native_defType = JNIEnv.NewString (defType), native_defPackage = JNIEnv.NewString (defPackage);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (native_name);
+				__args [1] = new JniArgumentValue (native_defType);
+				__args [2] = new JniArgumentValue (native_defPackage);
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("getIdentifier.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)I", this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+				JNIEnv.DeleteLocalRef (native_defType);
+				JNIEnv.DeleteLocalRef (native_defPackage);
+			}
+		}
 	}
 }
 
@@ -27,9 +59,13 @@ namespace Android.App
 	}
 
 	[Register ("android/app/Dialog", DoNotGenerateAcw = true)]
-	public class Dialog : Java.Lang.Object
+	public unsafe class Dialog : Java.Lang.Object
 	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/app/Dialog", typeof (Dialog));
+
 		protected Dialog (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public bool IsShowing => _members.InstanceMethods.InvokeVirtualBooleanMethod ("isShowing.()Z", this, null);
 	}
 }
 
@@ -173,6 +209,13 @@ namespace Android.Views
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("layout.(IIII)V", this, __args);
 		}
 
+		public virtual bool DispatchKeyEvent (KeyEvent e)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (e);
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("dispatchKeyEvent.(Landroid/view/KeyEvent;)Z", this, __args);
+		}
+
 		public bool DispatchTouchEvent (MotionEvent e)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -257,6 +300,26 @@ namespace Android.Views
 		}
 	}
 
+	public enum KeyEventActions { Down = 0, Up = 1 }
+
+	public enum Keycode { Back = 4 }
+
+	[Register ("android/view/KeyEvent", DoNotGenerateAcw = true)]
+	public unsafe class KeyEvent : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/KeyEvent", typeof (KeyEvent));
+
+		protected KeyEvent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public KeyEvent (KeyEventActions action, Keycode code) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue ((int) action);
+			__args [1] = new JniArgumentValue ((int) code);
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("(II)V", GetType (), __args).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
 	public class ViewGroup : View
 	{
@@ -270,6 +333,21 @@ namespace Android.Widget
 	public class RelativeLayout : Android.Views.ViewGroup
 	{
 		protected RelativeLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+
+	[Register ("android/widget/FrameLayout", DoNotGenerateAcw = true)]
+	public unsafe class FrameLayout : Android.Views.ViewGroup
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/widget/FrameLayout", typeof (FrameLayout));
+
+		protected FrameLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public FrameLayout (Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (context);
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", GetType (), __args).Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
 	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]

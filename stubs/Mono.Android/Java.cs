@@ -116,14 +116,44 @@ namespace Java.Util
 	{
 		protected Calendar (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
+
+	[Register ("java/util/GregorianCalendar", DoNotGenerateAcw = true)]
+	public unsafe class GregorianCalendar : Calendar
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/GregorianCalendar", typeof (GregorianCalendar));
+
+		protected GregorianCalendar (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		// The month is 0-based, as Calendar.MONTH.
+		public GregorianCalendar (int year, int month, int dayOfMonth, int hourOfDay, int minute, int second) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [6];
+			__args [0] = new JniArgumentValue (year);
+			__args [1] = new JniArgumentValue (month);
+			__args [2] = new JniArgumentValue (dayOfMonth);
+			__args [3] = new JniArgumentValue (hourOfDay);
+			__args [4] = new JniArgumentValue (minute);
+			__args [5] = new JniArgumentValue (second);
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("(IIIIII)V", GetType (), __args).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
 }
 
 namespace Java.Text
 {
 	[Register ("java/text/DateFormat", DoNotGenerateAcw = true)]
-	public class DateFormat : Java.Lang.Object
+	public unsafe class DateFormat : Java.Lang.Object
 	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/text/DateFormat", typeof (DateFormat));
+
 		protected DateFormat (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public string Format (Java.Util.Date date)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (date);
+			return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("format.(Ljava/util/Date;)Ljava/lang/String;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 }
 

@@ -68,10 +68,6 @@ public class View {
         return id;
     }
 
-    public void setId(int id) {
-        this.id = id;
-    }
-
     public final View findViewById(int id) {
         return id == NO_ID ? null : findViewTraversal(id);
     }
@@ -164,6 +160,12 @@ public class View {
 
     protected void onMeasure(int widthMeasureSpec, int heightMeasureSpec) {
         setMeasuredDimension(defaultSize(widthMeasureSpec), defaultSize(heightMeasureSpec));
+    }
+
+    public static int resolveSize(int size, int measureSpec) {
+        int mode = MeasureSpec.getMode(measureSpec);
+        return mode == MeasureSpec.EXACTLY ? MeasureSpec.getSize(measureSpec)
+                : mode == MeasureSpec.AT_MOST ? Math.min(size, MeasureSpec.getSize(measureSpec)) : size;
     }
 
     private static int defaultSize(int measureSpec) {

@@ -29,13 +29,7 @@ public class FrameLayout extends ViewGroup {
             width = Math.max(width, child.getMeasuredWidth());
             height = Math.max(height, child.getMeasuredHeight());
         }
-        setMeasuredDimension(resolve(width, widthMeasureSpec), resolve(height, heightMeasureSpec));
-    }
-
-    private static int resolve(int size, int measureSpec) {
-        int mode = MeasureSpec.getMode(measureSpec);
-        return mode == MeasureSpec.EXACTLY ? MeasureSpec.getSize(measureSpec)
-                : mode == MeasureSpec.AT_MOST ? Math.min(size, MeasureSpec.getSize(measureSpec)) : size;
+        setMeasuredDimension(resolveSize(width, widthMeasureSpec), resolveSize(height, heightMeasureSpec));
     }
 
     @Override

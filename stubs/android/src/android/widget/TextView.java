@@ -21,10 +21,6 @@ public class TextView extends View {
             setText(text);
     }
 
-    public CharSequence getText() {
-        return text;
-    }
-
     public final void setText(CharSequence text) {
         this.text = text == null ? "" : text;
         invalidate();

@@ -17,29 +17,18 @@ public class Resources {
         return metrics;
     }
 
+    // The name of the R field holding this id.
     public String getResourceEntryName(int resid) {
-        return find(resid)[1];
-    }
-
-    public String getResourceTypeName(int resid) {
-        return find(resid)[0];
-    }
-
-    // The type and name of the R field holding this id.
-    private static String[] find(int resid) {
         try {
-            for (Class<?> type : rClass().getClasses())
+            String r = ActivityThread.currentApplication().getPackageName() + ".R";
+            for (Class<?> type : Class.forName(r, true, Resources.class.getClassLoader()).getClasses())
                 for (Field f : type.getFields())
                     if (f.getType() == int.class && f.getInt(null) == resid)
-                        return new String[]{type.getSimpleName(), f.getName()};
+                        return f.getName();
         } catch (ReflectiveOperationException e) {
             // no R class: no resource
         }
         throw new NotFoundException("Unable to find resource ID #0x" + Integer.toHexString(resid));
-    }
-
-    private static Class<?> rClass() throws ClassNotFoundException {
-        return Class.forName(ActivityThread.currentApplication().getPackageName() + ".R", true, Resources.class.getClassLoader());
     }
 
     public int getIdentifier(String name, String defType, String defPackage) {

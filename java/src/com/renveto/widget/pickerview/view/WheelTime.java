@@ -3,7 +3,7 @@ package com.renveto.widget.pickerview.view;
 import android.view.View;
 import com.renveto.widget.R;
 import com.renveto.widget.pickerview.listener.ISelectTimeCallback;
-import com.renveto.widget.pickerview.quaretor.adapter.WheelAdapter;
+import com.renveto.widget.pickerview.quaretor.adapter.ArrayWheelAdapter;
 import com.renveto.widget.pickerview.quaretor.view.WheelView;
 import com.renveto.widget.pickerview.utils.ChinaDate;
 import com.renveto.widget.pickerview.utils.LunarCalendar;
@@ -68,19 +68,21 @@ public class WheelTime {
             month = lunar[1] - 1 + (lunar[3] == 1 || leap > 0 && lunar[1] > leap ? 1 : 0);
             day = lunar[2] - 1;
         }
-        wv_year.setAdapter(new ListAdapter(isLunarCalendar ? ChinaDate.getYears(startYear, lastYear()) : numbers(startYear, endYear)));
-        setIndex(wv_year, year - startYear);
-        wv_month.setAdapter(new ListAdapter(new ArrayList<>()));
-        wv_day.setAdapter(new ListAdapter(new ArrayList<>()));
+        if (isLunarCalendar)
+            refill(wv_year, ChinaDate.getYears(startYear, lastYear()), year - startYear);
+        else
+            refill(wv_year, numbers(startYear, endYear), year - startYear);
+        wv_month.setAdapter(new ArrayWheelAdapter<>(new ArrayList<>()));
+        wv_day.setAdapter(new ArrayWheelAdapter<>(new ArrayList<>()));
         updateDays(true);
         select(wv_month, isLunarCalendar ? month : month + 1);
         updateDays(false);
         select(wv_day, day);
-        wv_hours.setAdapter(new ListAdapter(numbers(0, 23)));
+        wv_hours.setAdapter(new ArrayWheelAdapter<>(numbers(0, 23)));
         wv_hours.setCurrentItem(h);
-        wv_minutes.setAdapter(new ListAdapter(numbers(0, 59)));
+        wv_minutes.setAdapter(new ArrayWheelAdapter<>(numbers(0, 59)));
         wv_minutes.setCurrentItem(m);
-        wv_seconds.setAdapter(new ListAdapter(numbers(0, 59)));
+        wv_seconds.setAdapter(new ArrayWheelAdapter<>(numbers(0, 59)));
         wv_seconds.setCurrentItem(s);
     }
 
@@ -112,8 +114,8 @@ public class WheelTime {
         refill(wv_day, numbers(first, last), value(wv_day) - first);
     }
 
-    private static void refill(WheelView wheel, List<?> items, int index) {
-        wheel.setAdapter(new ListAdapter(items));
+    private static <T> void refill(WheelView wheel, List<T> items, int index) {
+        wheel.setAdapter(new ArrayWheelAdapter<>(items));
         setIndex(wheel, index);
     }
 
@@ -246,29 +248,5 @@ public class WheelTime {
     public void isCenterLabel(boolean isCenterLabel) {
         for (WheelView wheel : wheels())
             wheel.isCenterLabel(isCenterLabel);
-    }
-
-    // A wheel's rows: numbers or texts.
-    private static class ListAdapter implements WheelAdapter<Object> {
-        private final List<?> items;
-
-        ListAdapter(List<?> items) {
-            this.items = items;
-        }
-
-        @Override
-        public int getItemsCount() {
-            return items.size();
-        }
-
-        @Override
-        public Object getItem(int index) {
-            return items.get(index);
-        }
-
-        @Override
-        public int indexOf(Object o) {
-            return items.indexOf(o);
-        }
     }
 }
