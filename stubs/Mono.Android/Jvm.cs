@@ -254,8 +254,11 @@ namespace Android.Runtime
 		{
 			try {
 				var target = FindPeer (proxy) ?? throw new InvalidOperationException ("No managed peer for a proxy.");
-				string signature = JNIEnv.GetString (sig, JniHandleOwnership.DoNotTransfer);
-				var handler = Handler (target.GetType (), JNIEnv.GetString (name, JniHandleOwnership.DoNotTransfer), signature);
+				string method = JNIEnv.GetString (name, JniHandleOwnership.DoNotTransfer), signature = JNIEnv.GetString (sig, JniHandleOwnership.DoNotTransfer);
+				// A managed object's text, as Xamarin.Android's Java peers give it.
+				if (method == "toString")
+					return JNIEnv.NewString (target.ToString ());
+				var handler = Handler (target.GetType (), method, signature);
 				var ps = handler.Method.GetParameters ();
 				var values = new object [ps.Length];
 				values [0] = jnienv;

@@ -22,7 +22,7 @@ public final class PeerHandler implements InvocationHandler {
             switch (method.getName()) {
                 case "equals": return proxy == args[0];
                 case "hashCode": return System.identityHashCode(proxy);
-                default: return proxy.getClass().getName() + "@" + Integer.toHexString(System.identityHashCode(proxy));
+                default: return call(proxy, "toString", "()Ljava/lang/String;", new Object[0]);
             }
         }
         String signature = MethodType.methodType(method.getReturnType(), method.getParameterTypes()).toMethodDescriptorString();
