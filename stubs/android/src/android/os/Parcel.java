@@ -13,11 +13,6 @@ public final class Parcel {
         return new Parcel();
     }
 
-    public void recycle() {
-        values.clear();
-        position = 0;
-    }
-
     public void setDataPosition(int pos) {
         position = pos;
     }

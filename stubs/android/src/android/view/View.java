@@ -1,5 +1,5 @@
-// Stand-in for the Android framework's android.view.View: measure, layout, touch, draw and post on a plain
-// device with no window.
+// Stand-in for the Android framework's android.view.View: id, layout params, measure, layout, touch, key and click
+// listeners, background, draw, saved state and post on a plain device with no window.
 package android.view;
 
 import android.content.Context;

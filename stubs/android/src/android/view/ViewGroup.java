@@ -67,10 +67,6 @@ public abstract class ViewGroup extends View {
         return index < 0 || index >= children.size() ? null : children.get(index);
     }
 
-    public int indexOfChild(View child) {
-        return children.indexOf(child);
-    }
-
     @Override
     View findViewTraversal(int id) {
         if (id == getId())

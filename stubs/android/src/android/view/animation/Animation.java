@@ -12,10 +12,6 @@ public class Animation {
         this.duration = duration;
     }
 
-    public long getDuration() {
-        return duration;
-    }
-
     public void setAnimationListener(AnimationListener listener) {
         this.listener = listener;
     }
