@@ -18,7 +18,6 @@ import android.view.animation.Animation;
 public class View {
     private static final Handler handler = new Handler(Looper.getMainLooper());
     public static final int VISIBLE = 0;
-    public static final int INVISIBLE = 4;
     public static final int GONE = 8;
     public static final int NO_ID = -1;
     static final String ANDROID = "http://schemas.android.com/apk/res/android";
@@ -113,8 +112,12 @@ public class View {
         return visibility;
     }
 
+    // Going or coming back moves the others: the layout is done again.
     public void setVisibility(int visibility) {
+        boolean relayout = (visibility == GONE) != (this.visibility == GONE);
         this.visibility = visibility;
+        if (relayout)
+            requestLayout();
     }
 
     public float getRotationY() {

@@ -29,11 +29,8 @@ public class TextView extends View {
     // A wrapped side fits the text and its padding.
     @Override
     protected void onMeasure(int widthMeasureSpec, int heightMeasureSpec) {
-        setMeasuredDimension(
-                MeasureSpec.getMode(widthMeasureSpec) == MeasureSpec.EXACTLY ? MeasureSpec.getSize(widthMeasureSpec)
-                        : Math.round(paint.measureText(text.toString())) + 2 * PADDING,
-                MeasureSpec.getMode(heightMeasureSpec) == MeasureSpec.EXACTLY ? MeasureSpec.getSize(heightMeasureSpec)
-                        : 2 * PADDING);
+        setMeasuredDimension(resolveSize(Math.round(paint.measureText(text.toString())) + 2 * PADDING, widthMeasureSpec),
+                resolveSize(2 * PADDING, heightMeasureSpec));
     }
 
     @Override

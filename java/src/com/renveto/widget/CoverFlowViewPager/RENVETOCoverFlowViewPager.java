@@ -13,8 +13,7 @@ import java.util.List;
 /**
  * A banner of the app's page views on a ViewPager, one page a view of the list. As a banner one page fills the view; as a
  * gallery the pager is inset by the column margin at the sides, where the neighbours show turned by rotationY, and by the
- * row margin at the top and bottom. Built in steps: initBanner, the
- * add... settings, then finishConfig.
+ * row margin at the top and bottom. Built in steps: initBanner, the add... settings, then finishConfig.
  */
 public class RENVETOCoverFlowViewPager extends RelativeLayout implements ViewPager.OnPageChangeListener {
     private final ViewPager viewPager;

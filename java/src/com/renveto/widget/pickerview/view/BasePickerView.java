@@ -49,6 +49,22 @@ public class BasePickerView {
         }
     }
 
+    // Builds the frame and inflates the options' layout, else the library's, into the content, whose buttons click to the
+    // picker.
+    void initContent(int libraryLayout, View.OnClickListener picker) {
+        initViews();
+        initAnim();
+        initEvents();
+        View layout = LayoutInflater.from(context).inflate(
+                mPickerOptions.layoutRes == 0 ? libraryLayout : mPickerOptions.layoutRes, contentContainer);
+        if (mPickerOptions.customListener != null)
+            mPickerOptions.customListener.customLayout(layout);
+        if (mPickerOptions.layoutRes == 0) {
+            findViewById(R.id.btnSubmit).setOnClickListener(picker);
+            findViewById(R.id.btnCancel).setOnClickListener(picker);
+        }
+    }
+
     protected void initAnim() {
         inAnim = AnimationUtils.loadAnimation(context, PickerViewAnimateUtil.getAnimationResource(animGravity, true));
         outAnim = AnimationUtils.loadAnimation(context, PickerViewAnimateUtil.getAnimationResource(animGravity, false));

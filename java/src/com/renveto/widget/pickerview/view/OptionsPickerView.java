@@ -1,8 +1,6 @@
 package com.renveto.widget.pickerview.view;
 
-import android.content.Context;
 import android.graphics.drawable.GradientDrawable;
-import android.view.LayoutInflater;
 import android.view.View;
 import android.widget.TextView;
 import com.renveto.widget.R;
@@ -20,25 +18,12 @@ public class OptionsPickerView<T> extends BasePickerView implements View.OnClick
     public OptionsPickerView(PickerOptions pickerOptions) {
         super(pickerOptions.context);
         mPickerOptions = pickerOptions;
-        initView(pickerOptions.context);
-    }
-
-    private void initView(Context context) {
-        initViews();
-        initAnim();
-        initEvents();
-        View layout = LayoutInflater.from(context).inflate(
-                mPickerOptions.layoutRes == 0 ? R.layout.pickerview_options : mPickerOptions.layoutRes, contentContainer);
-        if (mPickerOptions.customListener != null)
-            mPickerOptions.customListener.customLayout(layout);
-        if (mPickerOptions.layoutRes == 0) {
-            tvTitle = (TextView) findViewById(R.id.tvTitle);
-            findViewById(R.id.btnSubmit).setOnClickListener(this);
-            findViewById(R.id.btnCancel).setOnClickListener(this);
+        initContent(R.layout.pickerview_options, this);
+        tvTitle = (TextView) findViewById(R.id.tvTitle);
+        if (isDialog()) {
+            float r = DIALOG_CORNER_RADIUS;
+            contentContainer.setBackground(createRectangleDrawable(BACKGROUND, new float[]{r, r, r, r, r, r, r, r}));
         }
-        float radius = isDialog() ? DIALOG_CORNER_RADIUS : 0;
-        contentContainer.setBackground(createRectangleDrawable(BACKGROUND, new float[]{radius, radius, radius, radius,
-                radius, radius, radius, radius}));
         wheelOptions = new WheelOptions<>(findViewById(R.id.optionspicker), false);
     }
 
@@ -83,7 +68,6 @@ public class OptionsPickerView<T> extends BasePickerView implements View.OnClick
     }
 
     public void setNPicker(List<T> options1Items, List<T> options2Items, List<T> options3Items) {
-        wheelOptions.setLinkage(false);
         wheelOptions.setNPicker(options1Items, options2Items, options3Items);
         wheelOptions.setCurrentItems(option1, option2, option3);
     }

@@ -1,8 +1,6 @@
 package com.renveto.widget.pickerview.view;
 
-import android.content.Context;
 import android.view.Gravity;
-import android.view.LayoutInflater;
 import android.view.View;
 import android.widget.TextView;
 import com.renveto.widget.R;
@@ -21,23 +19,8 @@ public class TimePickerView extends BasePickerView implements View.OnClickListen
     public TimePickerView(PickerOptions pickerOptions) {
         super(pickerOptions.context);
         mPickerOptions = pickerOptions;
-        initView(pickerOptions.context);
-    }
-
-    private void initView(Context context) {
-        initViews();
-        initAnim();
-        initEvents();
-        View layout = LayoutInflater.from(context).inflate(
-                mPickerOptions.layoutRes == 0 ? R.layout.pickerview_time : mPickerOptions.layoutRes, contentContainer);
-        if (mPickerOptions.customListener != null)
-            mPickerOptions.customListener.customLayout(layout);
-        if (mPickerOptions.layoutRes == 0) {
-            tvTitle = (TextView) findViewById(R.id.tvTitle);
-            findViewById(R.id.btnSubmit).setOnClickListener(this);
-            findViewById(R.id.btnCancel).setOnClickListener(this);
-        }
-        contentContainer.setBackgroundColor(0xFFFFFFFF);
+        initContent(R.layout.pickerview_time, this);
+        tvTitle = (TextView) findViewById(R.id.tvTitle);
         wheelTime = new WheelTime(findViewById(R.id.timepicker), mPickerOptions.type, Gravity.CENTER, TEXT_SIZE);
         if (mPickerOptions.timeSelectChangeListener != null)
             wheelTime.setSelectChangeCallback(() -> mPickerOptions.timeSelectChangeListener.onTimeSelectChanged(selectedDate()));

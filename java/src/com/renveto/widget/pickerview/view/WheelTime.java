@@ -22,6 +22,7 @@ public class WheelTime {
     private static final int DEFAULT_END_YEAR = 2100;
     private final View view;
     private final WheelView wv_year, wv_month, wv_day, wv_hours, wv_minutes, wv_seconds;
+    private final WheelView[] wheels;
     private int startYear = DEFAULT_START_YEAR;
     private int endYear = DEFAULT_END_YEAR;
     private int startMonth = 1, endMonth = 12, startDay = 1, endDay = 31;
@@ -36,7 +37,7 @@ public class WheelTime {
         wv_hours = (WheelView) view.findViewById(R.id.hour);
         wv_minutes = (WheelView) view.findViewById(R.id.min);
         wv_seconds = (WheelView) view.findViewById(R.id.second);
-        WheelView[] wheels = wheels();
+        wheels = new WheelView[]{wv_year, wv_month, wv_day, wv_hours, wv_minutes, wv_seconds};
         for (int i = 0; i < wheels.length; i++) {
             WheelView wheel = wheels[i];
             wheel.setGravity(gravity);
@@ -49,10 +50,6 @@ public class WheelTime {
                     mSelectChangeCallback.onTimeSelectChanged();
             });
         }
-    }
-
-    private WheelView[] wheels() {
-        return new WheelView[]{wv_year, wv_month, wv_day, wv_hours, wv_minutes, wv_seconds};
     }
 
     public void setPicker(int year, int month, int day) {
@@ -205,48 +202,48 @@ public class WheelTime {
         String[] labels = {label_year, label_month, label_day, label_hours, label_mins, label_seconds};
         for (int i = 0; i < labels.length; i++)
             if (labels[i] != null)
-                wheels()[i].setLabel(labels[i]);
+                wheels[i].setLabel(labels[i]);
     }
 
     public void setTextXOffset(int x_offset_year, int x_offset_month, int x_offset_day, int x_offset_hours,
                                int x_offset_minutes, int x_offset_seconds) {
         int[] offsets = {x_offset_year, x_offset_month, x_offset_day, x_offset_hours, x_offset_minutes, x_offset_seconds};
         for (int i = 0; i < offsets.length; i++)
-            wheels()[i].setTextXOffset(offsets[i]);
+            wheels[i].setTextXOffset(offsets[i]);
     }
 
     public void setCyclic(boolean cyclic) {
-        for (WheelView wheel : wheels())
+        for (WheelView wheel : wheels)
             wheel.setCyclic(cyclic);
     }
 
     public void setDividerColor(int dividerColor) {
-        for (WheelView wheel : wheels())
+        for (WheelView wheel : wheels)
             wheel.setDividerColor(dividerColor);
     }
 
     public void setDividerType(WheelView.DividerType dividerType) {
-        for (WheelView wheel : wheels())
+        for (WheelView wheel : wheels)
             wheel.setDividerType(dividerType);
     }
 
     public void setLineSpacingMultiplier(float lineSpacingMultiplier) {
-        for (WheelView wheel : wheels())
+        for (WheelView wheel : wheels)
             wheel.setLineSpacingMultiplier(lineSpacingMultiplier);
     }
 
     public void setTextColorCenter(int textColorCenter) {
-        for (WheelView wheel : wheels())
+        for (WheelView wheel : wheels)
             wheel.setTextColorCenter(textColorCenter);
     }
 
     public void setTextColorOut(int textColorOut) {
-        for (WheelView wheel : wheels())
+        for (WheelView wheel : wheels)
             wheel.setTextColorOut(textColorOut);
     }
 
     public void isCenterLabel(boolean isCenterLabel) {
-        for (WheelView wheel : wheels())
+        for (WheelView wheel : wheels)
             wheel.isCenterLabel(isCenterLabel);
     }
 }

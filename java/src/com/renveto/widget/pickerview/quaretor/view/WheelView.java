@@ -233,22 +233,10 @@ public class WheelView extends View {
         }
     }
 
-    private static int resolve(int measureSpec, int wanted) {
-        int size = MeasureSpec.getSize(measureSpec);
-        switch (MeasureSpec.getMode(measureSpec)) {
-            case MeasureSpec.EXACTLY:
-                return size;
-            case MeasureSpec.AT_MOST:
-                return Math.min(size, wanted);
-            default:
-                return wanted;
-        }
-    }
-
     @Override
     protected void onMeasure(int widthMeasureSpec, int heightMeasureSpec) {
-        setMeasuredDimension(resolve(widthMeasureSpec, maxTextWidth() + 2 * PADDING),
-                resolve(heightMeasureSpec, (int) Math.ceil(getItemHeight() * VISIBLE_ITEMS)));
+        setMeasuredDimension(resolveSize(maxTextWidth() + 2 * PADDING, widthMeasureSpec),
+                resolveSize((int) Math.ceil(getItemHeight() * VISIBLE_ITEMS), heightMeasureSpec));
     }
 
     /**
