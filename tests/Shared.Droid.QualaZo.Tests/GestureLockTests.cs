@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
@@ -93,8 +94,15 @@ public class GestureLockTests
 		view.ResetGesture ();
 		Assert.Equal ("none none none none none none none none none", factory.States);
 
+		// A second finger touching during a draw leaves the first finger's gesture whole.
+		view.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEventActions.Down, 50, 50, MetaKeyStates.None));
+		view.DispatchTouchEvent (MotionEvent.Obtain (0, 10, MotionEventActions.Move, 150, 50, MetaKeyStates.None));
+		view.DispatchTouchEvent (MotionEvent.Obtain (0, 20, (MotionEventActions) 0x105, 150, 50, MetaKeyStates.None));
+		view.DispatchTouchEvent (MotionEvent.Obtain (0, 30, MotionEventActions.Up, 250, 50, MetaKeyStates.None));
+
 		Assert.Equal (new [] { "selected 0", "selected 1", "selected 2", "selected 5", "finished 0125 2",
-			"selected 6", "selected 4", "selected 2", "finished 642 3" }, events);
+			"selected 6", "selected 4", "selected 2", "finished 642 3",
+			"selected 0", "selected 1", "selected 2", "finished 012 3" }, events);
 	}
 
 	[Fact]
@@ -125,6 +133,26 @@ public class GestureLockTests
 
 		Assert.Equal (new [] { "first 048", "set True 048", "first 012", "count 3 4", "set False 0125" },
 			events.Where (e => !e.StartsWith ("selected")));
+	}
+
+	[Fact]
+	public void RemovingTheResetHandlersGoesBackToTheAnswerAndDropsAHalfDoneReset ()
+	{
+		var view = LaidOut (new GestureLockView (Android.App.Application.Context), new RecordingFactory ());
+		var events = new List<string> ();
+		view.SetAnswer (0, 4, 8);
+		view.GestureFinished += (s, e) => events.Add ($"finished {e.P0} {e.P1}");
+		EventHandler<GestureLockView.FirstPasswordFinishedEventArgs> first = (s, e) => events.Add ("first");
+		view.FirstPasswordFinished += first;
+
+		Draw (view, 0, 4, 8);
+		view.FirstPasswordFinished -= first;
+		Draw (view, 0, 4, 8);
+		view.FirstPasswordFinished += first;
+		view.SetPasswordFinished += (s, e) => events.Add ("set");
+		Draw (view, 0, 4, 8);
+
+		Assert.Equal (new [] { "first", "finished 048 2", "first" }, events);
 	}
 
 	[Fact]

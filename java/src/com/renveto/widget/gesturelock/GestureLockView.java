@@ -85,12 +85,14 @@ public class GestureLockView extends RelativeLayout {
         onLockVerifyListener = listener;
         if (listener != null)
             mode = VERIFY_MODE;
+        else if (onLockResetListener != null)
+            mode = RESET_MODE;
     }
 
     public void setOnLockResetListener(OnLockResetListener listener) {
         onLockResetListener = listener;
-        if (listener != null)
-            mode = RESET_MODE;
+        firstPassword = null;
+        mode = listener != null ? RESET_MODE : VERIFY_MODE;
     }
 
     /** Lets an app that judges the gesture itself show it as matched or not; null leaves it to the answer again. */
@@ -236,7 +238,7 @@ public class GestureLockView extends RelativeLayout {
                 fingerDown = false;
                 finishGesture();
                 break;
-            default:
+            case MotionEvent.ACTION_CANCEL:
                 resetGesture();
         }
         invalidate();
