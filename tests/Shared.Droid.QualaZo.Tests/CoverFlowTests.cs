@@ -30,7 +30,16 @@ public class CoverFlowTests
 		banner.StopTimer ();
 		SystemClock.Sleep (5000);
 
-		Assert.Equal (new [] { "position 1", "position 2", "position 0" }, listener.Events);
+		// A banner whose pages come later waits for them.
+		var later = new RENVETOCoverFlowViewPager (Android.App.Application.Context)
+			.InitBanner (Pages (0), false).AddStartTimer (1000).AddGalleryListener (listener).FinishConfig ();
+		SeekBarTests.LayOut (later, 400, 200);
+		SystemClock.Sleep (1500);
+		later.UpdateViewsList (Pages (2));
+		SystemClock.Sleep (1000);
+		later.StopTimer ();
+
+		Assert.Equal (new [] { "position 1", "position 2", "position 0", "position 1" }, listener.Events);
 	}
 
 	[Fact]

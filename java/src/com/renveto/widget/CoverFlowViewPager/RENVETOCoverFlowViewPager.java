@@ -53,7 +53,8 @@ public class RENVETOCoverFlowViewPager extends RelativeLayout implements ViewPag
     private final Runnable timer = new Runnable() {
         @Override
         public void run() {
-            viewPager.setCurrentItem((viewPager.getCurrentItem() + 1) % views.size());
+            if (!views.isEmpty())
+                viewPager.setCurrentItem((viewPager.getCurrentItem() + 1) % views.size());
             postDelayed(this, time);
         }
     };
