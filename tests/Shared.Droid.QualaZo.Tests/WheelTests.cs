@@ -108,6 +108,23 @@ public class WheelTests
 	}
 
 	[Fact]
+	public void SelectionHoldsWhenTheTextChangesAndAnItemOutOfRangeShowsTheLast ()
+	{
+		var (wheel, _) = Wheel (30, false);
+		Drag (wheel, 100, 100, Centre, Centre - itemHeight, Centre - 2.3f * itemHeight);
+
+		wheel.SetTextSize (30);
+		Assert.Equal (2, wheel.CurrentItem);
+		wheel.SetLineSpacingMultiplier (2.5f);
+		Assert.Equal (2, wheel.CurrentItem);
+		Assert.Equal (2 * wheel.ItemHeight, wheel.TotalScrollY, 2);
+
+		var (plain, _) = Wheel (7, false);
+		plain.CurrentItem = 10;
+		Assert.Equal ((6, 6), (plain.CurrentItem, plain.InitPosition));
+	}
+
+	[Fact]
 	public void TapScrollsTheTappedRowToTheCentre ()
 	{
 		var (wheel, selected) = Wheel (7, false);
@@ -141,6 +158,8 @@ public class WheelTests
 
 		Assert.Equal (new [] { "0 1 0", "0 1 1", "1 0 0" }, events);
 		picker.SetCurrentItems (2, 0, 1);
+		Assert.Equal (new [] { 2, 0, 1 }, picker.GetCurrentItems ());
+		picker.SetCurrentItems (5, 0, 1);
 		Assert.Equal (new [] { 2, 0, 1 }, picker.GetCurrentItems ());
 
 		var restoring = new WheelOptions (picker, true);

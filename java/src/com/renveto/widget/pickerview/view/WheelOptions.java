@@ -96,8 +96,8 @@ public class WheelOptions<T> {
     public void setCurrentItems(int option1, int option2, int option3) {
         wv_option1.setCurrentItem(option1);
         if (linkage && mOptions2Items != null) {
-            fill(wv_option2, item(mOptions2Items, option1), option2);
-            fill(wv_option3, item(item(mOptions3Items, option1), option2), option3);
+            fill(wv_option2, item(mOptions2Items, wv_option1.getCurrentItem()), option2);
+            fill(wv_option3, item(item(mOptions3Items, wv_option1.getCurrentItem()), wv_option2.getCurrentItem()), option3);
         } else {
             wv_option2.setCurrentItem(option2);
             wv_option3.setCurrentItem(option3);

@@ -94,7 +94,8 @@ public class WheelView extends View {
     /** Shows the item at the centre, with no scroll and no event. */
     public void setCurrentItem(int currentItem) {
         cancelFuture();
-        initPosition = currentItem;
+        int count = getItemsCount();
+        initPosition = isLoop || count == 0 ? currentItem : Math.max(0, Math.min(count - 1, currentItem));
         totalScrollY = 0;
         invalidate();
     }
@@ -137,7 +138,9 @@ public class WheelView extends View {
 
     public void setLineSpacingMultiplier(float lineSpacingMultiplier) {
         if (lineSpacingMultiplier > 0) {
+            float rows = totalScrollY / getItemHeight();
             this.lineSpacingMultiplier = lineSpacingMultiplier;
+            totalScrollY = rows * getItemHeight();
             invalidate();
         }
     }
@@ -145,15 +148,19 @@ public class WheelView extends View {
     /** The text size in pixels. */
     public void setTextSize(float size) {
         if (size > 0) {
+            float rows = totalScrollY / getItemHeight();
             paintOuterText.setTextSize(size);
             paintCenterText.setTextSize(size);
+            totalScrollY = rows * getItemHeight();
             invalidate();
         }
     }
 
     public void setTypeface(Typeface font) {
+        float rows = totalScrollY / getItemHeight();
         paintOuterText.setTypeface(font);
         paintCenterText.setTypeface(font);
+        totalScrollY = rows * getItemHeight();
         invalidate();
     }
 
