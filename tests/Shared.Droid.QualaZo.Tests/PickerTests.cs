@@ -83,6 +83,8 @@ public class PickerTests
 		var (options, _, listener) = Options ();
 		options.CustomListener = listener;
 		var picker = OptionsPicker (options, listener);
+		picker.Dismiss ();
+		SystemClock.Sleep (300);
 		picker.Show ();
 
 		Find (picker, "btnCancel").PerformClick ();
@@ -115,6 +117,28 @@ public class PickerTests
 		Assert.True (picker.LunarCalendar);
 		Assert.Equal (new [] { "2023-06-21 08:30:15", "2023-06-21 08:30:15", "2020-06-05 00:00:00", "changed to 2020-06-06 00:00:00" },
 			listener.Events);
+	}
+
+	[Fact]
+	public void TimePickerShowsTheNearestEndOfItsRangeAndKeepsTheLunarMonthWhenTheYearTurns ()
+	{
+		var (options, _, listener) = Options ();
+		options.StartDate = new Java.Util.GregorianCalendar (2019, 4, 10, 0, 0, 0);
+		options.EndDate = new Java.Util.GregorianCalendar (2021, 7, 20, 0, 0, 0);
+		var picker = new TimePickerView (options);
+		picker.SetDate (new Java.Util.GregorianCalendar (2024, 1, 29, 0, 0, 0));
+		picker.ReturnData ();
+		picker.SetDate (new Java.Util.GregorianCalendar (2019, 0, 31, 0, 0, 0));
+		picker.ReturnData ();
+
+		picker.SetDate (new Java.Util.GregorianCalendar (2019, 5, 10, 0, 0, 0));
+		picker.LunarCalendar = true;
+		var year = (WheelView) Find (picker, "year");
+		year.CurrentItem++;
+		year.OnItemSelected ();
+		picker.ReturnData ();
+
+		Assert.Equal (new [] { "2021-08-20 00:00:00", "2019-05-10 00:00:00", "2020-06-28 00:00:00" }, listener.Events);
 	}
 
 	[Fact]

@@ -109,7 +109,7 @@ public class BasePickerView {
 
     // Plays the out animation, then removes the picker.
     public void dismiss() {
-        if (dismissing)
+        if (dismissing || !isShowing())
             return;
         dismissing = true;
         if (!isAnim) {

@@ -56,8 +56,19 @@ public class WheelTime {
         setPicker(year, month, day, 0, 0, 0);
     }
 
-    // The month is 0-based, as Calendar.MONTH; in lunar mode the solar date is shown as its lunar date.
+    // The month is 0-based, as Calendar.MONTH; in lunar mode the solar date is shown as its lunar date. A date out of
+    // the range shows the nearest end of it.
     public void setPicker(int year, int month, int day, int h, int m, int s) {
+        int date = year * 10000 + (month + 1) * 100 + day;
+        if (date < startYear * 10000 + startMonth * 100 + startDay) {
+            year = startYear;
+            month = startMonth - 1;
+            day = startDay;
+        } else if (date > endYear * 10000 + endMonth * 100 + endDay) {
+            year = endYear;
+            month = endMonth - 1;
+            day = endDay;
+        }
         if (isLunarCalendar) {
             int[] lunar = LunarCalendar.solarToLunar(year, month + 1, day);
             int leap = LunarCalendar.leapMonth(lunar[0]);
@@ -88,12 +99,16 @@ public class WheelTime {
     }
 
     // Fills the months of the chosen year (when the year changed) and the days of the chosen month, keeping what was
-    // chosen where the range still has it, else the nearest end.
+    // chosen where the range still has it (a leap month its month), else the nearest end.
     private void updateDays(boolean yearChanged) {
         int year = Math.min(startYear + wv_year.getCurrentItem(), isLunarCalendar ? lastYear() : endYear);
         if (isLunarCalendar) {
-            if (yearChanged)
-                refill(wv_month, ChinaDate.getMonths(year), wv_month.getCurrentItem());
+            if (yearChanged) {
+                List<String> months = ChinaDate.getMonths(year);
+                Object chosen = wv_month.getItemsCount() == 0 ? "" : wv_month.getAdapter().getItem(wv_month.getCurrentItem());
+                int index = months.indexOf(months.contains(chosen) ? chosen : ((String) chosen).replace("闰", ""));
+                refill(wv_month, months, index < 0 ? wv_month.getCurrentItem() : index);
+            }
             int leap = LunarCalendar.leapMonth(year), index = wv_month.getCurrentItem();
             int month = leap > 0 && index >= leap ? index : index + 1;
             int days = LunarCalendar.daysInMonth(year, month, leap > 0 && index == leap);
