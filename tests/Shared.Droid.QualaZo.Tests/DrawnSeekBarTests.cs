@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.IO;
+using Android.Graphics;
 using Com.Renveto.Widget;
 using JvmBridge.Runtime;
 using Xunit;
@@ -63,6 +65,26 @@ public class DrawnSeekBarTests
 
 		Assert.Equal (new [] { "start", "25 True", "75 True", "stop" }, events);
 		Assert.Equal (75, bar.Progress);
+	}
+
+	[Fact]
+	public void NoUnitIsDrawnForANullUnit ()
+	{
+		static byte [] Drawn (string unit)
+		{
+			var bar = new RENVETOArcScaleSeekBar (Android.App.Application.Context);
+			LayOut (bar, 200, 200);
+			bar.SetProgressTextShow (true);
+			bar.SetProgressBarUnitSring (unit);
+			bar.Progress = 40;
+			var bitmap = Bitmap.CreateBitmap (200, 200, Bitmap.Config.Argb8888);
+			bar.Draw (new Canvas (bitmap));
+			var png = new MemoryStream ();
+			bitmap.Compress (Bitmap.CompressFormat.Png, 100, png);
+			return png.ToArray ();
+		}
+
+		Assert.Equal (Drawn (""), Drawn (null));
 	}
 
 	[Fact]

@@ -64,7 +64,7 @@ abstract class BaseSeekBar extends View {
     }
 
     public void setProgressBarUnitSring(String progressBarUnitSring) {
-        this.progressBarUnitSring = progressBarUnitSring;
+        this.progressBarUnitSring = progressBarUnitSring == null ? "" : progressBarUnitSring;
         invalidate();
     }
 
