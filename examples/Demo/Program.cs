@@ -20,7 +20,7 @@ Console.WriteLine ($"crop bean: name={bean.PictureName} ratio={bean.RATIO_X}:{be
 
 foreach (var (y, m, d) in new [] { (2024, 2, 10), (2023, 1, 22), (2020, 5, 23) }) {
 	var lunar = LunarCalendar.SolarToLunar (y, m, d);
-	Console.WriteLine ($"{y}-{m:00}-{d:00} is lunar {lunar [0]}-{lunar [1]}-{lunar [2]}{(lunar [3] == 1 ? " (leap month)" : "")}: {ChinaDate.OneDay (y, m, d)}, year of the {ChinaDate.AnimalsYear (y)}");
+	Console.WriteLine ($"{y}-{m:00}-{d:00} is lunar {lunar [0]}-{lunar [1]}-{lunar [2]}{(lunar [3] == 1 ? " (leap month)" : "")}: {ChinaDate.OneDay (y, m, d)}, year of the {ChinaDate.AnimalsYear (lunar [0])}");
 }
 var solar = LunarCalendar.LunarToSolar (2020, 4, 1, true);
 Console.WriteLine ($"lunar 2020 leap month 4 day 1 is {solar [0]}-{solar [1]:00}-{solar [2]:00}; leap months 2023/2020/2025: {LunarCalendar.LeapMonth (2023)}/{LunarCalendar.LeapMonth (2020)}/{LunarCalendar.LeapMonth (2025)}");
