@@ -1,5 +1,6 @@
 // Stand-in for the Android framework's android.view.View: id, layout params, measure, layout, touch, key and click
-// listeners, background, draw, saved state and post on a plain device with no window.
+// listeners, focus (one focused view on the device), background, draw, saved state and post on a plain device with no
+// window.
 package android.view;
 
 import android.content.Context;
@@ -32,6 +33,8 @@ public class View {
     private OnClickListener onClickListener;
     private OnTouchListener onTouchListener;
     private OnKeyListener onKeyListener;
+    private static View focused;
+    private boolean focusable;
     private int id = NO_ID;
     private Drawable background;
     private float rotationY;
@@ -262,6 +265,33 @@ public class View {
 
     public boolean dispatchKeyEvent(KeyEvent event) {
         return onKeyListener != null && onKeyListener.onKey(this, event.getKeyCode(), event);
+    }
+
+    public void setFocusable(boolean focusable) {
+        this.focusable = focusable;
+    }
+
+    public void setFocusableInTouchMode(boolean focusableInTouchMode) {
+        if (focusableInTouchMode)
+            focusable = true;
+    }
+
+    public boolean requestFocus() {
+        if (focusable)
+            focused = this;
+        return focusable;
+    }
+
+    public boolean isFocused() {
+        return focused == this;
+    }
+
+    // Whether this view is focused or holds the focused view.
+    public boolean hasFocus() {
+        for (View view = focused; view != null; view = view.parent)
+            if (view == this)
+                return true;
+        return false;
     }
 
     // A clickable view takes the touch and clicks when the finger lifts.

@@ -79,13 +79,15 @@ public abstract class ViewGroup extends View {
         return null;
     }
 
-    // A key goes to the topmost child that takes it, else to this group.
+    // A key goes to the focused view: this group, or on through the child that holds it.
     @Override
     public boolean dispatchKeyEvent(KeyEvent event) {
-        for (int i = children.size() - 1; i >= 0; i--)
-            if (children.get(i).dispatchKeyEvent(event))
-                return true;
-        return super.dispatchKeyEvent(event);
+        if (isFocused())
+            return super.dispatchKeyEvent(event);
+        for (View child : children)
+            if (child.hasFocus())
+                return child.dispatchKeyEvent(event);
+        return false;
     }
 
     public LayoutParams generateLayoutParams(AttributeSet attrs) {

@@ -97,8 +97,10 @@ public class BasePickerView {
             return;
         if (isDialog())
             mDialog.show();
-        else
+        else {
             mPickerOptions.decorView.addView(rootView);
+            rootView.requestFocus();
+        }
         if (isAnim)
             contentContainer.startAnimation(inAnim);
     }
@@ -143,6 +145,9 @@ public class BasePickerView {
 
     public void setKeyBackCancelable(boolean isCancelable) {
         ViewGroup view = isDialog() ? dialogView : rootView;
+        view.setFocusable(isCancelable);
+        view.setFocusableInTouchMode(isCancelable);
+        view.requestFocus();
         view.setOnKeyListener(isCancelable ? onKeyBackListener : null);
     }
 
