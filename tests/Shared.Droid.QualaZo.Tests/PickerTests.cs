@@ -123,12 +123,12 @@ public class PickerTests
 	public void TimePickerShowsTheNearestEndOfItsRangeAndKeepsTheLunarMonthWhenTheYearTurns ()
 	{
 		var (options, _, listener) = Options ();
-		options.StartDate = new Java.Util.GregorianCalendar (2019, 4, 10, 0, 0, 0);
+		options.StartDate = new Java.Util.GregorianCalendar (2019, 0, 10, 0, 0, 0);
 		options.EndDate = new Java.Util.GregorianCalendar (2021, 7, 20, 0, 0, 0);
 		var picker = new TimePickerView (options);
 		picker.SetDate (new Java.Util.GregorianCalendar (2024, 1, 29, 0, 0, 0));
 		picker.ReturnData ();
-		picker.SetDate (new Java.Util.GregorianCalendar (2019, 0, 31, 0, 0, 0));
+		picker.SetDate (new Java.Util.GregorianCalendar (2018, 11, 31, 0, 0, 0));
 		picker.ReturnData ();
 
 		picker.SetDate (new Java.Util.GregorianCalendar (2019, 5, 10, 0, 0, 0));
@@ -137,8 +137,11 @@ public class PickerTests
 		year.CurrentItem++;
 		year.OnItemSelected ();
 		picker.ReturnData ();
+		picker.SetDate (new Java.Util.GregorianCalendar (2019, 0, 20, 0, 0, 0));
+		picker.ReturnData ();
 
-		Assert.Equal (new [] { "2021-08-20 00:00:00", "2019-05-10 00:00:00", "2020-06-28 00:00:00" }, listener.Events);
+		Assert.Equal (new [] { "2021-08-20 00:00:00", "2019-01-10 00:00:00", "2020-06-28 00:00:00", "2019-02-05 00:00:00" },
+			listener.Events);
 	}
 
 	[Fact]

@@ -57,7 +57,7 @@ public class WheelTime {
     }
 
     // The month is 0-based, as Calendar.MONTH; in lunar mode the solar date is shown as its lunar date. A date out of
-    // the range shows the nearest end of it.
+    // the range shows the nearest end of it, and one before the first lunar year's new year that new year.
     public void setPicker(int year, int month, int day, int h, int m, int s) {
         int date = year * 10000 + (month + 1) * 100 + day;
         if (date < startYear * 10000 + startMonth * 100 + startDay) {
@@ -75,6 +75,11 @@ public class WheelTime {
             year = lunar[0];
             month = lunar[1] - 1 + (lunar[3] == 1 || leap > 0 && lunar[1] > leap ? 1 : 0);
             day = lunar[2] - 1;
+            if (year < startYear) {
+                year = startYear;
+                month = 0;
+                day = 0;
+            }
         }
         if (isLunarCalendar)
             refill(wv_year, ChinaDate.getYears(startYear, lastYear()), year - startYear);
