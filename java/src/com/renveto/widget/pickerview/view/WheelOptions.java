@@ -97,7 +97,8 @@ public class WheelOptions<T> {
         wv_option1.setCurrentItem(option1);
         if (linkage && mOptions2Items != null) {
             fill(wv_option2, item(mOptions2Items, wv_option1.getCurrentItem()), option2);
-            fill(wv_option3, item(item(mOptions3Items, wv_option1.getCurrentItem()), wv_option2.getCurrentItem()), option3);
+            fill(wv_option3, item(item(mOptions3Items, wv_option1.getCurrentItem()), wv_option2.getCurrentItem()),
+                    option3);
         } else {
             wv_option2.setCurrentItem(option2);
             wv_option3.setCurrentItem(option3);

@@ -110,7 +110,8 @@ public class WheelTime {
         if (isLunarCalendar) {
             if (yearChanged) {
                 List<String> months = ChinaDate.getMonths(year);
-                Object chosen = wv_month.getItemsCount() == 0 ? "" : wv_month.getAdapter().getItem(wv_month.getCurrentItem());
+                Object chosen = wv_month.getItemsCount() == 0 ? ""
+                        : wv_month.getAdapter().getItem(wv_month.getCurrentItem());
                 int index = months.indexOf(months.contains(chosen) ? chosen : ((String) chosen).replace("闰", ""));
                 refill(wv_month, months, index < 0 ? wv_month.getCurrentItem() : index);
             }
