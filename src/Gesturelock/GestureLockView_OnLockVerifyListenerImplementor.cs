@@ -1,6 +1,0 @@
-using Android.Runtime;
-
-namespace Com.Renveto.Widget.Gesturelock {
-	public partial class GestureLockView {
-	}
-}
