@@ -4,7 +4,7 @@
  * peer object, then frees any temporary local references. Each overridable method also has a
  * static callback pair: a lazily cached delegate getter and an n_ entry point. Together they let
  * Java call into a managed subclass override, turning raw handles back into managed objects. All
- * lookups go through the one shared _members table. The shown code enforces no call order; it only
+ * lookups go through the one shared _members table. This class enforces no call order; it only
  * forwards column data, preselection, title, clicks and result delivery to the Java object.
  */
 using System;
