@@ -145,8 +145,7 @@ namespace Com.Renveto.Widget
 		static IntPtr n_GetBitmap_I (IntPtr jnienv, IntPtr native__this, int resId)
 		{
 			global::Com.Renveto.Widget.RENVETODiyImageSeekBar __this = global::Java.Lang.Object.GetObject<global::Com.Renveto.Widget.RENVETODiyImageSeekBar> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Graphics.Bitmap __ret = __this.GetBitmap (resId);
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.GetBitmap (resId));
 		}
 #pragma warning restore 0169
 
@@ -177,8 +176,7 @@ namespace Com.Renveto.Widget
 		{
 			global::Com.Renveto.Widget.RENVETODiyImageSeekBar __this = global::Java.Lang.Object.GetObject<global::Com.Renveto.Widget.RENVETODiyImageSeekBar> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Graphics.Bitmap bitmap = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_bitmap, JniHandleOwnership.DoNotTransfer);
-			global::Android.Graphics.Bitmap __ret = __this.ResizeImage (bitmap, width, height);
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.ResizeImage (bitmap, width, height));
 		}
 #pragma warning restore 0169
 

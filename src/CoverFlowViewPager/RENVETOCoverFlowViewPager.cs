@@ -102,8 +102,7 @@ namespace Com.Renveto.Widget.CoverFlowViewPager
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Renveto.Widget.CoverFlowViewPager.RENVETOCoverFlowViewPager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Renveto.Widget.CoverFlowViewPager.RENVETOCoverFlowViewPager.IOnClickGalleryListener listener = global::Java.Lang.Object.GetObject<global::Com.Renveto.Widget.CoverFlowViewPager.RENVETOCoverFlowViewPager.IOnClickGalleryListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-			global::Com.Renveto.Widget.CoverFlowViewPager.RENVETOCoverFlowViewPager __ret = __this.AddGalleryListener (listener);
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.AddGalleryListener (listener));
 		}
 #pragma warning restore 0169
 
@@ -131,8 +130,7 @@ namespace Com.Renveto.Widget.CoverFlowViewPager
 		static IntPtr n_AddPageMargin_II (IntPtr jnienv, IntPtr native__this, int columnMargin, int rowMargin)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Renveto.Widget.CoverFlowViewPager.RENVETOCoverFlowViewPager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Renveto.Widget.CoverFlowViewPager.RENVETOCoverFlowViewPager __ret = __this.AddPageMargin (columnMargin, rowMargin);
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.AddPageMargin (columnMargin, rowMargin));
 		}
 #pragma warning restore 0169
 
@@ -161,8 +159,7 @@ namespace Com.Renveto.Widget.CoverFlowViewPager
 		static IntPtr n_AddStartTimer_I (IntPtr jnienv, IntPtr native__this, int time)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Renveto.Widget.CoverFlowViewPager.RENVETOCoverFlowViewPager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Renveto.Widget.CoverFlowViewPager.RENVETOCoverFlowViewPager __ret = __this.AddStartTimer (time);
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.AddStartTimer (time));
 		}
 #pragma warning restore 0169
 
@@ -190,8 +187,7 @@ namespace Com.Renveto.Widget.CoverFlowViewPager
 		static int n_Dip2px_F (IntPtr jnienv, IntPtr native__this, float dpValue)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Renveto.Widget.CoverFlowViewPager.RENVETOCoverFlowViewPager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.Dip2px (dpValue);
-			return __ret;
+			return __this.Dip2px (dpValue);
 		}
 #pragma warning restore 0169
 
@@ -219,8 +215,7 @@ namespace Com.Renveto.Widget.CoverFlowViewPager
 		static IntPtr n_FinishConfig (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Renveto.Widget.CoverFlowViewPager.RENVETOCoverFlowViewPager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Renveto.Widget.CoverFlowViewPager.RENVETOCoverFlowViewPager __ret = __this.FinishConfig ();
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.FinishConfig ());
 		}
 #pragma warning restore 0169
 
@@ -246,8 +241,7 @@ namespace Com.Renveto.Widget.CoverFlowViewPager
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Renveto.Widget.CoverFlowViewPager.RENVETOCoverFlowViewPager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var list = global::Android.Runtime.JavaList<global::Android.Views.View>.FromJniHandle (native_list, JniHandleOwnership.DoNotTransfer);
-			global::Com.Renveto.Widget.CoverFlowViewPager.RENVETOCoverFlowViewPager __ret = __this.InitBanner (list, isGallery);
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.InitBanner (list, isGallery));
 		}
 #pragma warning restore 0169
 
@@ -281,8 +275,7 @@ namespace Com.Renveto.Widget.CoverFlowViewPager
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Renveto.Widget.CoverFlowViewPager.RENVETOCoverFlowViewPager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var list = global::Android.Runtime.JavaList<global::Android.Views.View>.FromJniHandle (native_list, JniHandleOwnership.DoNotTransfer);
-			global::Com.Renveto.Widget.CoverFlowViewPager.RENVETOCoverFlowViewPager __ret = __this.InitBanner (list, isGallery, rotationY);
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.InitBanner (list, isGallery, rotationY));
 		}
 #pragma warning restore 0169
 

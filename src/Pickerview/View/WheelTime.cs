@@ -81,11 +81,10 @@ namespace Com.Renveto.Widget.Pickerview.View
             __args [1] = new JniArgumentValue (native_type);
             __args [2] = new JniArgumentValue (gravity);
             __args [3] = new JniArgumentValue (textSize);
-            var jniPeerMembers = _members;
-            JniObjectReference __r = jniPeerMembers.InstanceMethods.StartCreateInstance ("(Landroid/view/View;[ZII)V", GetType (), __args);
+            JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/view/View;[ZII)V", GetType (), __args);
 
             SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-            jniPeerMembers.InstanceMethods.FinishCreateInstance ("(Landroid/view/View;[ZII)V", this, __args);
+            _members.InstanceMethods.FinishCreateInstance ("(Landroid/view/View;[ZII)V", this, __args);
         } finally {
             if (type != null) JNIEnv.CopyArray (native_type, type);
             JNIEnv.DeleteLocalRef (native_type);
