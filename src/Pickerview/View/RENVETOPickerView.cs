@@ -517,7 +517,7 @@ namespace Com.Renveto.Widget.Pickerview.View
             // The interface value is cast to Java.Lang.Object to reach its handle. An
             // implementation that does not derive from Java.Lang.Object fails at this cast, while
             // a null listener passes through as a null reference and clears the Java listener.
-            __args [0] = new JniArgumentValue (((global::Java.Lang.Object) optionsSelectChangeListener) == null ? IntPtr.Zero : ((global::Java.Lang.Object) optionsSelectChangeListener).Handle);
+            __args [0] = new JniArgumentValue (optionsSelectChangeListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) optionsSelectChangeListener).Handle);
             _members.InstanceMethods.InvokeVirtualVoidMethod ("setOptionsSelectChangeListener.(Lcom/renveto/widget/pickerview/listener/OnOptionsSelectChangeListener;)V", this, __args);
         }
 

@@ -402,9 +402,9 @@ namespace Com.Renveto.Widget.Pickerview.View {
 		static void n_SetNPicker_Ljava_util_List_Ljava_util_List_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options1Items, IntPtr native_options2Items, IntPtr native_options3Items)
 		{
 			global::Com.Renveto.Widget.Pickerview.View.WheelOptions __this = global::Java.Lang.Object.GetObject<global::Com.Renveto.Widget.Pickerview.View.WheelOptions> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.IList options1Items = (global::System.Collections.IList) global::Android.Runtime.JavaList.FromJniHandle (native_options1Items, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.IList options2Items = (global::System.Collections.IList) global::Android.Runtime.JavaList.FromJniHandle (native_options2Items, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.IList options3Items = (global::System.Collections.IList) global::Android.Runtime.JavaList.FromJniHandle (native_options3Items, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.IList options1Items = global::Android.Runtime.JavaList.FromJniHandle (native_options1Items, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.IList options2Items = global::Android.Runtime.JavaList.FromJniHandle (native_options2Items, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.IList options3Items = global::Android.Runtime.JavaList.FromJniHandle (native_options3Items, JniHandleOwnership.DoNotTransfer);
 			__this.SetNPicker (options1Items, options2Items, options3Items);
 		}
 #pragma warning restore 0169
@@ -453,7 +453,7 @@ namespace Com.Renveto.Widget.Pickerview.View {
 		{
 			const string __id = "setOptionsSelectChangeListener.(Lcom/renveto/widget/pickerview/listener/OnOptionsSelectChangeListener;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (((global::Java.Lang.Object) optionsSelectChangeListener) == null ? IntPtr.Zero : ((global::Java.Lang.Object) optionsSelectChangeListener).Handle);
+			__args [0] = new JniArgumentValue (optionsSelectChangeListener == null ? IntPtr.Zero : ((global::Java.Lang.Object) optionsSelectChangeListener).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
@@ -469,7 +469,7 @@ namespace Com.Renveto.Widget.Pickerview.View {
 		static void n_SetPicker_Ljava_util_List_Ljava_util_List_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options1Items, IntPtr native_options2Items, IntPtr native_options3Items)
 		{
 			global::Com.Renveto.Widget.Pickerview.View.WheelOptions __this = global::Java.Lang.Object.GetObject<global::Com.Renveto.Widget.Pickerview.View.WheelOptions> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.IList options1Items = (global::System.Collections.IList) global::Android.Runtime.JavaList.FromJniHandle (native_options1Items, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.IList options1Items = global::Android.Runtime.JavaList.FromJniHandle (native_options1Items, JniHandleOwnership.DoNotTransfer);
 			global::System.Collections.Generic.IList<global::System.Collections.IList> options2Items = global::Android.Runtime.JavaList<global::System.Collections.IList>.FromJniHandle (native_options2Items, JniHandleOwnership.DoNotTransfer);
 			global::System.Collections.Generic.IList<global::System.Collections.Generic.IList<global::System.Collections.IList>> options3Items = global::Android.Runtime.JavaList<global::System.Collections.Generic.IList<global::System.Collections.IList>>.FromJniHandle (native_options3Items, JniHandleOwnership.DoNotTransfer);
 			__this.SetPicker (options1Items, options2Items, options3Items);
@@ -626,7 +626,7 @@ namespace Com.Renveto.Widget.Pickerview.View {
 		{
 			const string __id = "setTypeface.(Landroid/graphics/Typeface;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (((global::Java.Lang.Object) font) == null ? IntPtr.Zero : ((global::Java.Lang.Object) font).Handle);
+			__args [0] = new JniArgumentValue (font == null ? IntPtr.Zero : ((global::Java.Lang.Object) font).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
