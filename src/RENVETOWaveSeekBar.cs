@@ -779,40 +779,40 @@ namespace Com.Renveto.Widget
 
 		[global::Android.Runtime.Register ("mono/com/renveto/widget/RENVETOWaveSeekBar_OnProgressChangeListenerImplementor")]
 		internal sealed class IOnProgressChangeListenerImplementor : global::Java.Lang.Object, IOnProgressChangeListener {
-			object __strongRefs;
+			object sender;
 
 			public EventHandler<ProgressChangedEventArgs> OnProgressChangedHandler;
 			public EventHandler<StartTrackingTouchEventArgs> OnStartTrackingTouchHandler;
 			public EventHandler<StopTrackingTouchEventArgs> OnStopTrackingTouchHandler;
 
-			public IOnProgressChangeListenerImplementor (object strongRefs)
+			public IOnProgressChangeListenerImplementor (object sender)
 				: base (
 					global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/renveto/widget/RENVETOWaveSeekBar_OnProgressChangeListenerImplementor", "()V"),
 					JniHandleOwnership.TransferLocalRef)
 			{
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
-				__strongRefs = strongRefs;
+				this.sender = sender;
 			}
 
 			public void OnProgressChanged (global::Com.Renveto.Widget.RENVETOWaveSeekBar p0, int p1, bool p2)
 			{
 				EventHandler<ProgressChangedEventArgs> h = OnProgressChangedHandler;
 				if (h != null)
-					h (__strongRefs, new ProgressChangedEventArgs (p0, p1, p2));
+					h (sender, new ProgressChangedEventArgs (p0, p1, p2));
 			}
 
 			public void OnStartTrackingTouch (global::Com.Renveto.Widget.RENVETOWaveSeekBar p0)
 			{
 				EventHandler<StartTrackingTouchEventArgs> h = OnStartTrackingTouchHandler;
 				if (h != null)
-					h (__strongRefs, new StartTrackingTouchEventArgs (p0));
+					h (sender, new StartTrackingTouchEventArgs (p0));
 			}
 
 			public void OnStopTrackingTouch (global::Com.Renveto.Widget.RENVETOWaveSeekBar p0)
 			{
 				EventHandler<StopTrackingTouchEventArgs> h = OnStopTrackingTouchHandler;
 				if (h != null)
-					h (__strongRefs, new StopTrackingTouchEventArgs (p0));
+					h (sender, new StopTrackingTouchEventArgs (p0));
 			}
 
 			internal static bool __IsEmpty (IOnProgressChangeListenerImplementor value)
