@@ -556,10 +556,9 @@ namespace Com.Renveto.Widget.Pickerview.View
 		/// <summary>
 		/// Shared JNI metadata for this class: the Java class name, plus caches of method and
 		/// constructor ids keyed by the name-and-signature strings that each wrapper passes as
-		/// __id. The new modifier hides LinearLayout's own _members, so lookups made through this
-		/// type resolve against the picker's Java class.
+		/// __id.
 		/// </summary>
-		internal static new readonly Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/renveto/widget/pickerview/view/RENVETOPickerViewNT", typeof (RENVETOPickerViewNT));
+		internal static readonly Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/renveto/widget/pickerview/view/RENVETOPickerViewNT", typeof (RENVETOPickerViewNT));
 
 		/// <summary>
 		/// Raw JNI reference to the picker's Java class, taken from the same peer-type entry that
