@@ -19,7 +19,7 @@ abstract class BaseSeekBar extends View {
     int progress;
     private int textPaintColor = 0xFF333333;
     private int textSize = 14;
-    private String progressBarUnitSring = "";
+    private String progressBarUnitString = "";
     private boolean progressTextShow;
     private boolean isClickable = true;
     boolean offline;
@@ -63,8 +63,8 @@ abstract class BaseSeekBar extends View {
         invalidate();
     }
 
-    public void setProgressBarUnitSring(String progressBarUnitSring) {
-        this.progressBarUnitSring = progressBarUnitSring == null ? "" : progressBarUnitSring;
+    public void setProgressBarUnitSring(String progressBarUnitString) {
+        this.progressBarUnitString = progressBarUnitString == null ? "" : progressBarUnitString;
         invalidate();
     }
 
@@ -124,7 +124,7 @@ abstract class BaseSeekBar extends View {
     void drawProgressText(Canvas canvas, float x, float y) {
         if (!progressTextShow)
             return;
-        String text = progress + progressBarUnitSring;
+        String text = progress + progressBarUnitString;
         paint.setStyle(Paint.Style.FILL);
         paint.setColor(textPaintColor);
         paint.setTextSize(textSize);

@@ -15,7 +15,7 @@ import android.view.MotionEvent;
 abstract class DiyImageSeekBar extends BaseSeekBar {
     private int barBackgroundColor = 0xFFE0E0E0;
     private int progressBarColor = 0xFF2196F3;
-    private int mmPadding = 20;
+    private int padding = 20;
     private int diySeekBarViewHeight = 8;
     private int bitmapButtonHeight = 40;
     private Bitmap bgBitmapButton;
@@ -37,8 +37,8 @@ abstract class DiyImageSeekBar extends BaseSeekBar {
         invalidate();
     }
 
-    public void setDiySeekBarPadding(int mmPadding) {
-        this.mmPadding = mmPadding;
+    public void setDiySeekBarPadding(int padding) {
+        this.padding = padding;
         invalidate();
     }
 
@@ -47,8 +47,8 @@ abstract class DiyImageSeekBar extends BaseSeekBar {
         invalidate();
     }
 
-    public void setBitmapButtonHeight(int mHeight) {
-        bitmapButtonHeight = mHeight;
+    public void setBitmapButtonHeight(int height) {
+        bitmapButtonHeight = height;
         scaleBitmapButton();
     }
 
@@ -79,8 +79,8 @@ abstract class DiyImageSeekBar extends BaseSeekBar {
     /** The value under a touch: the minimum at the left (the bottom when vertical), the maximum at the other end. */
     @Override
     int valueAt(MotionEvent event) {
-        return valueAt(vertical ? (getHeight() - mmPadding - event.getY()) / (getHeight() - 2 * mmPadding)
-                : (event.getX() - mmPadding) / (getWidth() - 2 * mmPadding));
+        return valueAt(vertical ? (getHeight() - padding - event.getY()) / (getHeight() - 2 * padding)
+                : (event.getX() - padding) / (getWidth() - 2 * padding));
     }
 
     @Override
@@ -90,7 +90,7 @@ abstract class DiyImageSeekBar extends BaseSeekBar {
         int color = offline ? OFFLINE_COLOR : progressBarColor;
         paint.setStyle(Paint.Style.FILL);
         if (vertical) {
-            float top = mmPadding, bottom = getHeight() - mmPadding;
+            float top = padding, bottom = getHeight() - padding;
             x = getWidth() / 2f;
             cy = bottom - (bottom - top) * fraction;
             paint.setColor(barBackgroundColor);
@@ -98,7 +98,7 @@ abstract class DiyImageSeekBar extends BaseSeekBar {
             paint.setColor(color);
             canvas.drawRoundRect(x - r, cy, x + r, bottom, r, r, paint);
         } else {
-            float left = mmPadding, right = getWidth() - mmPadding;
+            float left = padding, right = getWidth() - padding;
             cy = getHeight() / 2f;
             x = left + (right - left) * fraction;
             paint.setColor(barBackgroundColor);

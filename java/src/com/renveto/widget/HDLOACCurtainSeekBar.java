@@ -15,7 +15,7 @@ import android.view.MotionEvent;
 public class HDLOACCurtainSeekBar extends BaseSeekBar {
     private static final int WINDOW_COLOR = 0xFFE3F2FD;
     private OnProgressChangeListener onProgressChangeListener;
-    private int mmPadding = 10;
+    private int padding = 10;
     private int curtainPaddingTop = 10;
     private final Bitmap curtain;
     private Bitmap scaledCurtain;
@@ -37,8 +37,8 @@ public class HDLOACCurtainSeekBar extends BaseSeekBar {
         this.onProgressChangeListener = onProgressChangeListener;
     }
 
-    public void setCurtainPadding(int mmPadding) {
-        this.mmPadding = mmPadding;
+    public void setCurtainPadding(int padding) {
+        this.padding = padding;
         invalidate();
     }
 
@@ -62,25 +62,25 @@ public class HDLOACCurtainSeekBar extends BaseSeekBar {
 
     /** The x of the curtain's moving edge in the view: the left padding at the minimum, the right one at the maximum. */
     public float getProgressX() {
-        return mmPadding + (getWidth() - 2 * mmPadding) * fraction();
+        return padding + (getWidth() - 2 * padding) * fraction();
     }
 
     @Override
     int valueAt(MotionEvent event) {
-        return valueAt((event.getX() - mmPadding) / (getWidth() - 2 * mmPadding));
+        return valueAt((event.getX() - padding) / (getWidth() - 2 * padding));
     }
 
     @Override
     protected void onDraw(Canvas canvas) {
         paint.setStyle(Paint.Style.FILL);
         paint.setColor(WINDOW_COLOR);
-        canvas.drawRect(mmPadding, curtainPaddingTop, getWidth() - mmPadding, getHeight(), paint);
-        int width = Math.round(getProgressX() - mmPadding), height = getHeight() - curtainPaddingTop;
+        canvas.drawRect(padding, curtainPaddingTop, getWidth() - padding, getHeight(), paint);
+        int width = Math.round(getProgressX() - padding), height = getHeight() - curtainPaddingTop;
         if (width > 0 && height > 0) {
             if (scaledCurtain == null || scaledCurtain.getWidth() != width || scaledCurtain.getHeight() != height)
                 scaledCurtain = resizeImage(curtain, width, height);
             paint.setAlpha(offline ? 96 : 255);
-            canvas.drawBitmap(scaledCurtain, mmPadding, curtainPaddingTop, paint);
+            canvas.drawBitmap(scaledCurtain, padding, curtainPaddingTop, paint);
         }
         drawProgressText(canvas, getWidth() / 2f, (curtainPaddingTop + getHeight()) / 2f);
     }

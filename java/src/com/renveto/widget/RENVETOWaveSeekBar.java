@@ -17,10 +17,10 @@ public class RENVETOWaveSeekBar extends BaseSeekBar {
     private static final float WAVE_HEIGHT = 6;
     private OnProgressChangeListener onProgressChangeListener;
     private int borderWidth = 2;
-    private int mmCornerRadius = 20;
-    private int mmBorderColor = 0xFF2196F3;
-    private int mBgColor = 0xFFE0E0E0;
-    private int mmPadding = 6;
+    private int cornerRadius = 20;
+    private int borderColor = 0xFF2196F3;
+    private int bgColor = 0xFFE0E0E0;
+    private int padding = 6;
     private int progressBarColor = 0xFF2196F3;
     private int[] progressBarColors;
 
@@ -45,29 +45,29 @@ public class RENVETOWaveSeekBar extends BaseSeekBar {
         invalidate();
     }
 
-    public void setCornerRadius(int mmCornerRadius) {
-        this.mmCornerRadius = mmCornerRadius;
+    public void setCornerRadius(int cornerRadius) {
+        this.cornerRadius = cornerRadius;
         invalidate();
     }
 
-    public void setWaveBorderColor(int mmBorderColor) {
-        this.mmBorderColor = mmBorderColor;
+    public void setWaveBorderColor(int borderColor) {
+        this.borderColor = borderColor;
         invalidate();
     }
 
-    public void setWaveBgColor(int mBgColor) {
-        this.mBgColor = mBgColor;
+    public void setWaveBgColor(int bgColor) {
+        this.bgColor = bgColor;
         invalidate();
     }
 
-    public void setWavePadding(int mmPadding) {
-        this.mmPadding = mmPadding;
+    public void setWavePadding(int padding) {
+        this.padding = padding;
         invalidate();
     }
 
     /** Fills the liquid with one colour. */
-    public void setProgressBarColor(int colors) {
-        progressBarColor = colors;
+    public void setProgressBarColor(int color) {
+        progressBarColor = color;
         progressBarColors = null;
         invalidate();
     }
@@ -80,13 +80,13 @@ public class RENVETOWaveSeekBar extends BaseSeekBar {
 
     /** The y of the liquid's level in the view: the inside's bottom at the minimum, its top at the maximum. */
     public float getProgressY() {
-        float inset = borderWidth + mmPadding, bottom = getHeight() - inset;
+        float inset = borderWidth + padding, bottom = getHeight() - inset;
         return bottom - (bottom - inset) * fraction();
     }
 
     @Override
     int valueAt(MotionEvent event) {
-        float inset = borderWidth + mmPadding;
+        float inset = borderWidth + padding;
         return valueAt((getHeight() - inset - event.getY()) / (getHeight() - 2 * inset));
     }
 
@@ -94,12 +94,12 @@ public class RENVETOWaveSeekBar extends BaseSeekBar {
     protected void onDraw(Canvas canvas) {
         float half = borderWidth / 2f, right = getWidth() - half, bottom = getHeight() - half;
         paint.setStyle(Paint.Style.FILL);
-        paint.setColor(mBgColor);
-        canvas.drawRoundRect(half, half, right, bottom, mmCornerRadius, mmCornerRadius, paint);
-        float inset = borderWidth + mmPadding, innerRight = getWidth() - inset, innerBottom = getHeight() - inset;
+        paint.setColor(bgColor);
+        canvas.drawRoundRect(half, half, right, bottom, cornerRadius, cornerRadius, paint);
+        float inset = borderWidth + padding, innerRight = getWidth() - inset, innerBottom = getHeight() - inset;
         float level = getProgressY();
         if (progress > minValue) {
-            float innerRadius = Math.max(0, mmCornerRadius - inset + half);
+            float innerRadius = Math.max(0, cornerRadius - inset + half);
             Path inside = new Path();
             inside.addRoundRect(inset, inset, innerRight, innerBottom, innerRadius, innerRadius, Path.Direction.CW);
             float amplitude = Math.min(WAVE_HEIGHT, Math.min(level - inset, innerBottom - level));
@@ -122,8 +122,8 @@ public class RENVETOWaveSeekBar extends BaseSeekBar {
         }
         paint.setStyle(Paint.Style.STROKE);
         paint.setStrokeWidth(borderWidth);
-        paint.setColor(mmBorderColor);
-        canvas.drawRoundRect(half, half, right, bottom, mmCornerRadius, mmCornerRadius, paint);
+        paint.setColor(borderColor);
+        canvas.drawRoundRect(half, half, right, bottom, cornerRadius, cornerRadius, paint);
         drawProgressText(canvas, getWidth() / 2f, getHeight() / 2f);
     }
 
